@@ -1,4 +1,4 @@
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 
 namespace QUABETIX
 {

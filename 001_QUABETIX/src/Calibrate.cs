@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Globalization;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 
 
 namespace QUABETIX

@@ -4,7 +4,7 @@ using System.Globalization;
 using System.Windows.Forms;
 using System.Reflection;
 using Jigfdt.Fdt100;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 using System.Diagnostics;
 using System.Drawing;
 using Telerik.WinControls;
@@ -1111,7 +1111,7 @@ namespace QUABETIX
 
             if (objSvItems.Register(DataTypeId.WideString, "&&private_FDT&&ActiveX_Viewname", false, DTGSVItemType.eAppletItemTypePrivate) != null)
             {
-                if (objSvItems.PutItemValue("&&private_FDT&&ActiveX_Viewname", "ABB.DTM500.Library.DTGAbout") != GeneralCodes.OK_Success)
+                if (objSvItems.PutItemValue("&&private_FDT&&ActiveX_Viewname", "DRAVEVIO.DTM500.Library.DTGAbout") != GeneralCodes.OK_Success)
                 {
                     objDlg.DTGErrorMsg(this.Name, SeverityLevel.Information, "Updating AppletItems in ActiveX - FDTActiveXViewNameHdl FAILED");
                 }

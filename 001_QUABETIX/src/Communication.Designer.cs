@@ -29,17 +29,17 @@ namespace QUABETIX
         {
             this.grpCyclicOutput = new System.Windows.Forms.GroupBox();
             this.grpAssignments = new System.Windows.Forms.GroupBox();
-            this.chkInternalTemperature = new ABB.DTM500.Library.DTGCheckBox();
-            this.chkMainsSupplyDetails = new ABB.DTM500.Library.DTGCheckBox();
-            this.chkOxygen = new ABB.DTM500.Library.DTGCheckBox();
-            this.chkCellTemperature = new ABB.DTM500.Library.DTGCheckBox();
-            this.chkPerformanceDetails = new ABB.DTM500.Library.DTGCheckBox();
-            this.chkCalDetails = new ABB.DTM500.Library.DTGCheckBox();
-            this.chkCJTemperature = new ABB.DTM500.Library.DTGCheckBox();
-            this.chkCellTempRate = new ABB.DTM500.Library.DTGCheckBox();
-            this.chkCell_mV = new ABB.DTM500.Library.DTGCheckBox();
-            this.chkOutput = new ABB.DTM500.Library.DTGCheckBox();
-            this.cboInterval = new ABB.DTM500.Library.DTGLblCmbUnit();
+            this.chkInternalTemperature = new DRAVEVIO.DTM500.Library.DTGCheckBox();
+            this.chkMainsSupplyDetails = new DRAVEVIO.DTM500.Library.DTGCheckBox();
+            this.chkOxygen = new DRAVEVIO.DTM500.Library.DTGCheckBox();
+            this.chkCellTemperature = new DRAVEVIO.DTM500.Library.DTGCheckBox();
+            this.chkPerformanceDetails = new DRAVEVIO.DTM500.Library.DTGCheckBox();
+            this.chkCalDetails = new DRAVEVIO.DTM500.Library.DTGCheckBox();
+            this.chkCJTemperature = new DRAVEVIO.DTM500.Library.DTGCheckBox();
+            this.chkCellTempRate = new DRAVEVIO.DTM500.Library.DTGCheckBox();
+            this.chkCell_mV = new DRAVEVIO.DTM500.Library.DTGCheckBox();
+            this.chkOutput = new DRAVEVIO.DTM500.Library.DTGCheckBox();
+            this.cboInterval = new DRAVEVIO.DTM500.Library.DTGLblCmbUnit();
             this.grpCyclicOutput.SuspendLayout();
             this.grpAssignments.SuspendLayout();
             this.SuspendLayout();
@@ -89,7 +89,7 @@ namespace QUABETIX
             this.chkInternalTemperature.Name = "chkInternalTemperature";
             this.chkInternalTemperature.ObjectNameCheck = "InternalTemperatureEnable";
             this.chkInternalTemperature.RegisterStatus = false;
-            this.chkInternalTemperature.SetIcon = ABB.DTM500.Library.ChkParameterIcon.ReadWrite;
+            this.chkInternalTemperature.SetIcon = DRAVEVIO.DTM500.Library.ChkParameterIcon.ReadWrite;
             this.chkInternalTemperature.ShowIcon = true;
             this.chkInternalTemperature.Size = new System.Drawing.Size(180, 17);
             this.chkInternalTemperature.TabIndex = 11;
@@ -112,7 +112,7 @@ namespace QUABETIX
             this.chkMainsSupplyDetails.Name = "chkMainsSupplyDetails";
             this.chkMainsSupplyDetails.ObjectNameCheck = "MainsSupplyDetailsEnable";
             this.chkMainsSupplyDetails.RegisterStatus = false;
-            this.chkMainsSupplyDetails.SetIcon = ABB.DTM500.Library.ChkParameterIcon.ReadWrite;
+            this.chkMainsSupplyDetails.SetIcon = DRAVEVIO.DTM500.Library.ChkParameterIcon.ReadWrite;
             this.chkMainsSupplyDetails.ShowIcon = true;
             this.chkMainsSupplyDetails.Size = new System.Drawing.Size(180, 17);
             this.chkMainsSupplyDetails.TabIndex = 9;
@@ -135,7 +135,7 @@ namespace QUABETIX
             this.chkOxygen.Name = "chkOxygen";
             this.chkOxygen.ObjectNameCheck = "OxygenEnable";
             this.chkOxygen.RegisterStatus = false;
-            this.chkOxygen.SetIcon = ABB.DTM500.Library.ChkParameterIcon.ReadWrite;
+            this.chkOxygen.SetIcon = DRAVEVIO.DTM500.Library.ChkParameterIcon.ReadWrite;
             this.chkOxygen.ShowIcon = true;
             this.chkOxygen.Size = new System.Drawing.Size(170, 17);
             this.chkOxygen.TabIndex = 2;
@@ -158,7 +158,7 @@ namespace QUABETIX
             this.chkCellTemperature.Name = "chkCellTemperature";
             this.chkCellTemperature.ObjectNameCheck = "TemperatureEnable";
             this.chkCellTemperature.RegisterStatus = false;
-            this.chkCellTemperature.SetIcon = ABB.DTM500.Library.ChkParameterIcon.ReadWrite;
+            this.chkCellTemperature.SetIcon = DRAVEVIO.DTM500.Library.ChkParameterIcon.ReadWrite;
             this.chkCellTemperature.ShowIcon = true;
             this.chkCellTemperature.Size = new System.Drawing.Size(170, 17);
             this.chkCellTemperature.TabIndex = 4;
@@ -181,7 +181,7 @@ namespace QUABETIX
             this.chkPerformanceDetails.Name = "chkPerformanceDetails";
             this.chkPerformanceDetails.ObjectNameCheck = "CellPerformanceDetailsEnable";
             this.chkPerformanceDetails.RegisterStatus = false;
-            this.chkPerformanceDetails.SetIcon = ABB.DTM500.Library.ChkParameterIcon.ReadWrite;
+            this.chkPerformanceDetails.SetIcon = DRAVEVIO.DTM500.Library.ChkParameterIcon.ReadWrite;
             this.chkPerformanceDetails.ShowIcon = true;
             this.chkPerformanceDetails.Size = new System.Drawing.Size(180, 17);
             this.chkPerformanceDetails.TabIndex = 7;
@@ -204,7 +204,7 @@ namespace QUABETIX
             this.chkCalDetails.Name = "chkCalDetails";
             this.chkCalDetails.ObjectNameCheck = "CalibrationDetailsEnable";
             this.chkCalDetails.RegisterStatus = false;
-            this.chkCalDetails.SetIcon = ABB.DTM500.Library.ChkParameterIcon.ReadWrite;
+            this.chkCalDetails.SetIcon = DRAVEVIO.DTM500.Library.ChkParameterIcon.ReadWrite;
             this.chkCalDetails.ShowIcon = true;
             this.chkCalDetails.Size = new System.Drawing.Size(180, 17);
             this.chkCalDetails.TabIndex = 5;
@@ -227,7 +227,7 @@ namespace QUABETIX
             this.chkCJTemperature.Name = "chkCJTemperature";
             this.chkCJTemperature.ObjectNameCheck = "CJTemperatureEnable";
             this.chkCJTemperature.RegisterStatus = false;
-            this.chkCJTemperature.SetIcon = ABB.DTM500.Library.ChkParameterIcon.ReadWrite;
+            this.chkCJTemperature.SetIcon = DRAVEVIO.DTM500.Library.ChkParameterIcon.ReadWrite;
             this.chkCJTemperature.ShowIcon = true;
             this.chkCJTemperature.Size = new System.Drawing.Size(180, 17);
             this.chkCJTemperature.TabIndex = 3;
@@ -250,7 +250,7 @@ namespace QUABETIX
             this.chkCellTempRate.Name = "chkCellTempRate";
             this.chkCellTempRate.ObjectNameCheck = "TemperatureRateOfRiseEnable";
             this.chkCellTempRate.RegisterStatus = false;
-            this.chkCellTempRate.SetIcon = ABB.DTM500.Library.ChkParameterIcon.ReadWrite;
+            this.chkCellTempRate.SetIcon = DRAVEVIO.DTM500.Library.ChkParameterIcon.ReadWrite;
             this.chkCellTempRate.ShowIcon = true;
             this.chkCellTempRate.Size = new System.Drawing.Size(170, 17);
             this.chkCellTempRate.TabIndex = 6;
@@ -273,7 +273,7 @@ namespace QUABETIX
             this.chkCell_mV.Name = "chkCell_mV";
             this.chkCell_mV.ObjectNameCheck = "ProbeMillivoltsEnable";
             this.chkCell_mV.RegisterStatus = false;
-            this.chkCell_mV.SetIcon = ABB.DTM500.Library.ChkParameterIcon.ReadWrite;
+            this.chkCell_mV.SetIcon = DRAVEVIO.DTM500.Library.ChkParameterIcon.ReadWrite;
             this.chkCell_mV.ShowIcon = true;
             this.chkCell_mV.Size = new System.Drawing.Size(170, 17);
             this.chkCell_mV.TabIndex = 8;
@@ -296,7 +296,7 @@ namespace QUABETIX
             this.chkOutput.Name = "chkOutput";
             this.chkOutput.ObjectNameCheck = "ControlOutputEnable";
             this.chkOutput.RegisterStatus = false;
-            this.chkOutput.SetIcon = ABB.DTM500.Library.ChkParameterIcon.ReadWrite;
+            this.chkOutput.SetIcon = DRAVEVIO.DTM500.Library.ChkParameterIcon.ReadWrite;
             this.chkOutput.ShowIcon = true;
             this.chkOutput.Size = new System.Drawing.Size(170, 17);
             this.chkOutput.TabIndex = 10;
@@ -341,7 +341,7 @@ namespace QUABETIX
             this.cboInterval.SelectedIndex = -1;
             this.cboInterval.SelectedItem = null;
             this.cboInterval.SelectedValue = null;
-            this.cboInterval.SetIcon = ABB.DTM500.Library.ComboParameterIcon.ReadWrite;
+            this.cboInterval.SetIcon = DRAVEVIO.DTM500.Library.ComboParameterIcon.ReadWrite;
             this.cboInterval.ShowIcon = true;
             this.cboInterval.Size = new System.Drawing.Size(263, 21);
             this.cboInterval.Sorted = false;
@@ -373,16 +373,16 @@ namespace QUABETIX
 
         private System.Windows.Forms.GroupBox grpCyclicOutput;
         private System.Windows.Forms.GroupBox grpAssignments;
-        private ABB.DTM500.Library.DTGCheckBox chkOxygen;
-        private ABB.DTM500.Library.DTGCheckBox chkCellTemperature;
-        private ABB.DTM500.Library.DTGCheckBox chkCellTempRate;
-        private ABB.DTM500.Library.DTGCheckBox chkCell_mV;
-        private ABB.DTM500.Library.DTGCheckBox chkOutput;
-        private ABB.DTM500.Library.DTGLblCmbUnit cboInterval;
-        private ABB.DTM500.Library.DTGCheckBox chkPerformanceDetails;
-        private ABB.DTM500.Library.DTGCheckBox chkCalDetails;
-        private ABB.DTM500.Library.DTGCheckBox chkCJTemperature;
-        private ABB.DTM500.Library.DTGCheckBox chkInternalTemperature;
-        private ABB.DTM500.Library.DTGCheckBox chkMainsSupplyDetails;
+        private DRAVEVIO.DTM500.Library.DTGCheckBox chkOxygen;
+        private DRAVEVIO.DTM500.Library.DTGCheckBox chkCellTemperature;
+        private DRAVEVIO.DTM500.Library.DTGCheckBox chkCellTempRate;
+        private DRAVEVIO.DTM500.Library.DTGCheckBox chkCell_mV;
+        private DRAVEVIO.DTM500.Library.DTGCheckBox chkOutput;
+        private DRAVEVIO.DTM500.Library.DTGLblCmbUnit cboInterval;
+        private DRAVEVIO.DTM500.Library.DTGCheckBox chkPerformanceDetails;
+        private DRAVEVIO.DTM500.Library.DTGCheckBox chkCalDetails;
+        private DRAVEVIO.DTM500.Library.DTGCheckBox chkCJTemperature;
+        private DRAVEVIO.DTM500.Library.DTGCheckBox chkInternalTemperature;
+        private DRAVEVIO.DTM500.Library.DTGCheckBox chkMainsSupplyDetails;
     }
 }

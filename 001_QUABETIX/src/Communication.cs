@@ -4,7 +4,7 @@ using System;
 using System.Globalization;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 
 #endregion
 

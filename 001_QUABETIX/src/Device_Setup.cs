@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 
 namespace QUABETIX
 {
@@ -11,7 +11,7 @@ namespace QUABETIX
     /// from them, the user level and the lock state, enables the reset button, cable length and
     /// thermocouple type.
     /// </summary>
-    public sealed class Device_Setup : UserControl, ABB.DTM500.Library.IView
+    public sealed class Device_Setup : UserControl, DRAVEVIO.DTM500.Library.IView
     {
         /// <summary>
         /// Type fo the Probe
@@ -91,7 +91,7 @@ namespace QUABETIX
         /// This is the callback function called to destroy page. 
         /// </summary>
         /// <returns></returns>
-        ViewResult ABB.DTM500.Library.IView.Destroy()
+        ViewResult DRAVEVIO.DTM500.Library.IView.Destroy()
         {
             return ViewResult.VIEWRESULT_OK;
         }
@@ -101,7 +101,7 @@ namespace QUABETIX
         /// whenever there is switch in pages happen
         /// </summary>
         /// <returns></returns>
-        ViewResult ABB.DTM500.Library.IView.Hide()
+        ViewResult DRAVEVIO.DTM500.Library.IView.Hide()
         {
             return ViewResult.VIEWRESULT_OK;
         }
@@ -114,7 +114,7 @@ namespace QUABETIX
         /// <param name="lStateInfo"></param>
         /// <param name="lUserlong"></param>
         /// <returns></returns>
-        ViewResult ABB.DTM500.Library.IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
+        ViewResult DRAVEVIO.DTM500.Library.IView.NotifyChanged(int lAppletItemHandle, bool bShadowValue, int lStateInfo, int lUserlong)
         {
             try
             {
@@ -176,7 +176,7 @@ namespace QUABETIX
         /// <param name="lViewHandle"></param>
         /// <param name="clsAppletItemManager"></param>
         /// <returns></returns>
-        ViewResult ABB.DTM500.Library.IView.SetAppletItemManagRef(int lViewHandle, ABB.DTM500.Library.IAppletItemManager clsAppletItemManager)
+        ViewResult DRAVEVIO.DTM500.Library.IView.SetAppletItemManagRef(int lViewHandle, DRAVEVIO.DTM500.Library.IAppletItemManager clsAppletItemManager)
         {
             try
             {
@@ -217,7 +217,7 @@ namespace QUABETIX
         /// Callback function called on showing the apples
         /// </summary>
         /// <returns></returns>
-        ViewResult ABB.DTM500.Library.IView.Show()
+        ViewResult DRAVEVIO.DTM500.Library.IView.Show()
         {
             return ViewResult.VIEWRESULT_OK;
         }

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using DTGInterfaces;
-using Jigfdt.fdt100;
+using Jigfdt.Fdt100;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
 using DTGSVItemManager;

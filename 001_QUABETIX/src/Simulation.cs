@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Globalization;
 using Jigfdt.Fdt100;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 using Telerik;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
@@ -1256,7 +1256,7 @@ namespace QUABETIX
             if (objSvItems.Register(DataTypeId.STATIC_STRING, "&&private_FDT&&ActiveX_Viewname", false, DTGSVItemType.SVAPP_ITEM) == null)
             {
               
-                if (objSvItems.PutItemValue("&&private_FDT&&ActiveX_Viewname", "ABB.DTM500.Library.DTGAbout") != GeneralCodes.DTG_ERR_NONE)
+                if (objSvItems.PutItemValue("&&private_FDT&&ActiveX_Viewname", "DRAVEVIO.DTM500.Library.DTGAbout") != GeneralCodes.DTG_ERR_NONE)
                 {
                     objDlg.DTGErrorMsg(this.Name, SeverityLevel.FATAL, "Updating AppletItems in ActiveX - FDTActiveXViewNameHdl FAILED");
                 }

@@ -1,6 +1,6 @@
 namespace QUABETIX
 {
-    using ABB.DTM500.Library;
+    using DRAVEVIO.DTM500.Library;
     using System;
     using System.Globalization;
     using System.Resources;

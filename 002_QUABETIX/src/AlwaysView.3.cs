@@ -4,7 +4,7 @@ using System.Globalization;
 using System.Resources;
 using System.Runtime.InteropServices;
 using System.Text;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 
 
 namespace QUABETIX
@@ -303,7 +303,7 @@ namespace QUABETIX
                 return null;
             }
 
-            img = objResourseServer.GetIconFromFile(resourceId, "ABB DTM AZ200-HARTResources");
+            img = objResourseServer.GetIconFromFile(resourceId, Constants.ResourceNameSpace);
 
             return img;
         }
@@ -321,7 +321,7 @@ namespace QUABETIX
                 return null;
             }
 
-            img = (objResourseServer.GetImageFromFile(resourceId, "ABB DTM AZ200-HARTResources"));
+            img = (objResourseServer.GetImageFromFile(resourceId, Constants.ResourceNameSpace));
 
             return img;
         }
@@ -344,7 +344,7 @@ namespace QUABETIX
             // file is searched instead.
             if (resString == resourceName)
             {
-                resString = (objResourseServer.GetStringFromFile(resourceName, "ABB DTM AZ200-HARTResources"));
+                resString = (objResourseServer.GetStringFromFile(resourceName, Constants.ResourceNameSpace));
             }
             return resString;
 

@@ -4,13 +4,13 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
 
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 using System.Collections;
 
 
 namespace QUABETIX
 {
-	/// <summary>This class implements the standard <see cref="ABB.DTM500.Library.IView"/> interface.</summary>
+	/// <summary>This class implements the standard <see cref="DRAVEVIO.DTM500.Library.IView"/> interface.</summary>
 	public sealed partial class AlwaysView : IView, IDTMStartAlwaysCallback, IAlwaysView, IResource, IDisposable
 	{
 		/// <summary>
@@ -21,7 +21,7 @@ namespace QUABETIX
 		/// StatusInfo gets a fresh array on every call, so the array the caller passed in is never
 		/// filled in.
 		/// </summary>
-		bool IDTMStartAlwaysCallback.CompareOnlineDiagnosisDataset(ref ABB.DTM500.Library.DatasetComparisonStatusFlag Status, ref ABB.DTM500.Library.StatusInformation[] StatusInfo )
+		bool IDTMStartAlwaysCallback.CompareOnlineDiagnosisDataset(ref DRAVEVIO.DTM500.Library.DatasetComparisonStatusFlag Status, ref DRAVEVIO.DTM500.Library.StatusInformation[] StatusInfo )
 		{
 			// Stays true only while no mismatch has been found. Any mismatch clears it and nothing
 			// sets it back. At the end it alone decides between DOWNLOAD_NOT_NEEDED and

@@ -1,6 +1,6 @@
 using System;
 using System.Globalization;
-using ABB.DTM500.Library;
+using DRAVEVIO.DTM500.Library;
 
 namespace QUABETIX
 {
