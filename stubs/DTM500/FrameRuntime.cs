@@ -76,6 +76,12 @@ namespace DRAVEVIO.DTM500.Library
             return item;
         }
 
+        /// <summary>A handle for a helper that registers items without being a view.</summary>
+        internal int NewViewHandle()
+        {
+            return nextViewHandle++;
+        }
+
         // ---- the frame's start sequence ---------------------------------------------------------
 
         /// <summary>Starts the DTM's start-always component as the framework does: Initialize,
