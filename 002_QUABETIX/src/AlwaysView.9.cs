@@ -143,12 +143,9 @@ namespace QUABETIX
 
         event EventHandler<CustomEventArgs> IAlwaysView.OnCultureChanged
         {
-            // Subscribers are not stored; adding or removing always hooks the local CultureChanged
-            // handler, so every culture change is routed through this view.
-            add { OnCultureChanged += new EventHandler<CustomEventArgs>(CultureChanged); }
-            // Removing creates a new delegate for the same method and target, which matches the
-            // one added, so one subscription is taken off.
-            remove { OnCultureChanged -= new EventHandler<CustomEventArgs>(CultureChanged); }
+            // Subscribers are kept in the class event, which CultureChanged raises.
+            add { OnCultureChanged += value; }
+            remove { OnCultureChanged -= value; }
         }
 
         void IResource.IsLaunchedFromEasySetUp()
