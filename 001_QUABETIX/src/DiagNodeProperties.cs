@@ -527,15 +527,15 @@ namespace QUABETIX
                     diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 2).Text = alwaysView.LoadResString("DTM_HEALTH") + " : " + alwaysView.LoadResString("DTM_NAMUR_OK");
                     objSvItems.PutItemValue(PRIVATE_DIAGNOSTICSTATUS, DeviceDiagnosisStatus.Ok);
                     break;
-                case (int)ImageListIconIndex.Failure:
+                case (int)ImageListIconIndex.Fail:
                     diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 2).Text = alwaysView.LoadResString("DTM_HEALTH") + " : " + alwaysView.LoadResString("DTM_NAMUR_FAILURE");
                     objSvItems.PutItemValue(PRIVATE_DIAGNOSTICSTATUS, DeviceDiagnosisStatus.Failure);                    
                     break;
-                case (int)ImageListIconIndex.MAINTENANCE:
+                case (int)ImageListIconIndex.Maintenance:
                     diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 2).Text = alwaysView.LoadResString("DTM_HEALTH") + " : " + alwaysView.LoadResString("DTM_NAMUR_MAINTENANCE_REQUEST");
                     objSvItems.PutItemValue(PRIVATE_DIAGNOSTICSTATUS, DeviceDiagnosisStatus.MaintenanceRequest);
                     break;
-                case (int)ImageListIconIndex.OUT_OF_SPEC:
+                case (int)ImageListIconIndex.OutOfSpecs:
                     diagRadTreeNode.GetParentByDepth(diagRadTreeNode.Level - 2).Text = alwaysView.LoadResString("DTM_HEALTH") + " : " + alwaysView.LoadResString("DTM_NAMUR_OUT_OF_SPECIFICATION");
                     objSvItems.PutItemValue(PRIVATE_DIAGNOSTICSTATUS, DeviceDiagnosisStatus.OutofSpecification);
                     break;

@@ -292,7 +292,7 @@ false, DTGSVItemType.DTGSVITEM_SVD) == null)
         {
             if (objAlwaysView != null)
             {
-                return objAlwaysView.LoadResIcon(ResourceId);
+                return (Icon)objAlwaysView.LoadResIcon(ResourceId);
             }
             return null;
         }
@@ -300,7 +300,7 @@ false, DTGSVItemType.DTGSVITEM_SVD) == null)
         {
             if (objAlwaysView != null)
             {
-                return objAlwaysView.LoadResImage(ResourceId);
+                return (Image)objAlwaysView.LoadResImage(ResourceId);
             }
             return null;
         }

@@ -360,7 +360,7 @@ namespace QUABETIX
                             this.BeginInvoke(new MethodInvoker(FDTLockCondition));
                         else
                             this.FDTLockCondition();
-                        this.current_Outputs1.blnFDTlocked = this.blnFdtLocked;
+                        this.current_Outputs1.blnFDTLocked = this.blnFdtLocked;
                         this.digital_IO1.blnFDTLocked = this.blnFdtLocked;
                         this.display1.blnFDTLocked = this.blnFdtLocked;
                         this.process_Alarm1.blnFDTLocked = this.blnFdtLocked;
@@ -1310,6 +1310,11 @@ namespace QUABETIX
                 IDTMStartAlwaysCallback DTMStartAlwaysObject = this.objFDTManagerRef.FetchStartAlwaysView();
                 objAlwaysView = (IAlwaysView)DTMStartAlwaysObject;
                 objIView = (IView)this;
+                display1.SetAlwaysViewObject(objAlwaysView); 
+                device_Setup1.SetAlwaysViewObject(objAlwaysView);
+                communication1.SetAlwaysViewObject(objAlwaysView);
+                calibrate1.SetAlwaysViewObject(objAlwaysView);
+                process_Alarm1.SetAlwaysViewObject(objAlwaysView);
                 // Registration goes through the frame and calls back into
                 // IView.SetAppletItemManagRef. objSvItems is only set after this call returns
                 // true.
@@ -1321,11 +1326,6 @@ namespace QUABETIX
                 }
   
               
-                display1.SetAlwaysViewObject(objAlwaysView); 
-                device_Setup1.SetAlwaysViewObject(objAlwaysView);
-                communication1.SetAlwaysViewObject(objAlwaysView);
-                calibrate1.SetAlwaysViewObject(objAlwaysView);
-                process_Alarm1.SetAlwaysViewObject(objAlwaysView);
 
                 objAppManager = objFDTManagerRef.FetchAppletItemmanager();
                 if (objAppManager.fncStartFormbyRef(ref objIView, "QUABETIX.Parameterize") != GeneralCodes.OK)

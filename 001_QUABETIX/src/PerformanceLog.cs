@@ -336,10 +336,8 @@ namespace QUABETIX
                 if (strRowData != null)
                 {
                     ListViewItem listData = new ListViewItem(strRowData);
-                    // Insert at count-1 assumes every earlier slot produced a row; if an earlier
-                    // slot was empty, the list is shorter than count-1 and Insert throws
-                    // ArgumentOutOfRangeException.
-                    lstviewPerformanceLog.Items.Insert(count-1, listData);
+                    // Rows are appended in slot order, so an empty slot before this one leaves no gap.
+                    lstviewPerformanceLog.Items.Add(listData);
                 }
 
             }

@@ -50,8 +50,9 @@ namespace QUABETIX
             }
 
             // A new array is assigned through the ref parameter, so after this line the caller's
-            // reference points to it, whatever was passed in, including null.
-            Dataset = new DatasetItem[20];
+            // reference points to it, whatever was passed in, including null. It has a slot for
+            // every entry below.
+            Dataset = new DatasetItem[200];
             // Each line below uses result && ..., so the first call that returns false stops every
             // later call. The remaining entries are never added, i stops advancing, and result
             // stays false to the end of the method.
@@ -64,7 +65,7 @@ namespace QUABETIX
             // Parameter names are passed as literal strings exactly as written, so changing a
             // spelling changes which name is requested. Every entry passes 99 as the third
             // argument.
-            result = result && UpdateDataSetforSingleDataAccess("MainBoardVersionString", DataTypeId.String, 99, i, ref Dataset, isMenuFetch);
+            result = result && UpdateDataSetforSingleDataAccess("MainBoardVersionString", DataTypeId.String, 99, i++, ref Dataset, isMenuFetch);
             result = result && UpdateDataSetforSingleDataAccess("SoftwareVersionString", DataTypeId.String, 99, i++, ref Dataset, isMenuFetch);
             result = result && UpdateDataSetforSingleDataAccess("mfrId", DataTypeId.Enum, 99, i++, ref Dataset, isMenuFetch);
             result = result && UpdateDataSetforSingleDataAccess("Probe_Type", DataTypeId.Enum, 99, i++, ref Dataset, isMenuFetch);
