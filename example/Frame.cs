@@ -53,8 +53,10 @@ internal static class Frame
             return 2;
         }
         UserControl view = (UserControl)Activator.CreateInstance(viewType, true);
-        // PerformanceLog does not fetch the always-view itself; its parent hands it on.
-        if (viewType.Name == "PerformanceLog")
+        // PerformanceLog does not fetch the always-view itself; its parent hands it on and
+        // refreshes its texts.
+        bool page = viewType.Name == "PerformanceLog";
+        if (page)
             viewType.GetMethod("SetAlwaysViewObject").Invoke(view, new object[] { always });
 
         string invokeId = Guid.NewGuid().ToString();
@@ -63,6 +65,8 @@ internal static class Frame
             Console.Error.WriteLine(args[0] + " did not start");
             return 1;
         }
+        if (page)
+            viewType.GetMethod("RefreshStrings").Invoke(view, new object[] { always });
         Form window = new Form();
         window.Text = args[0] + " - " + (online ? "online" : "offline");
         window.ClientSize = view.Size;

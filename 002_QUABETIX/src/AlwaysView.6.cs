@@ -301,8 +301,8 @@ namespace QUABETIX
             result = result && UpdateDataSetforSingleDataAccess("AutocalDailyInterval", DataTypeId.Enum, 99, i++, ref Dataset, isMenuFetch);
             result = result && UpdateDataSetforSingleDataAccess("AutocalWeeklyInterval", DataTypeId.Enum, 99, i++, ref Dataset, isMenuFetch);
             result = result && UpdateDataSetforSingleDataAccess("AutocalMonthlyInterval", DataTypeId.Enum, 99, i++, ref Dataset, isMenuFetch);
-            // NextCalTime is the only calibration entry requested as String.
-            result = result && UpdateDataSetforSingleDataAccess("NextCalTime", DataTypeId.String, 99, i++, ref Dataset, isMenuFetch);
+            // NextCalTime holds seconds, so it is requested as a number like DateAndTime.
+            result = result && UpdateDataSetforSingleDataAccess("NextCalTime", DataTypeId.Enum, 99, i++, ref Dataset, isMenuFetch);
             result = result && UpdateDataSetforSingleDataAccess("AutoCalSequence", DataTypeId.Enum, 99, i++, ref Dataset, isMenuFetch);
 
             //------------diagnostics------------------
