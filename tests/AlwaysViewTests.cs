@@ -101,12 +101,16 @@ namespace QUABETIX.Tests
             host.Frame.PutValue("DateAndTime", (double)Seconds(new DateTime(2026, 3, 4, 5, 6, 7)));
             Assert.Equal("04-03-2026", host.Value("DisplayDate"));
             Assert.Equal("5:6:7", host.Value("DisplayTime"));
+            host.Frame.PutValue("DisplayTime", "10:20:30");
+            Assert.Equal(Seconds(new DateTime(2026, 3, 4, 10, 20, 30)), Convert.ToInt32(host.Value("DateAndTime")));
 
             host.Frame.PutValue("DateFormat", 2.0);
             Assert.Equal("2026-03-04", host.Value("DisplayDate"));
 
             host.Frame.PutValue("NextCalTime", (double)Seconds(new DateTime(2027, 1, 2, 3, 4, 5)));
             Assert.Equal("2027-01-02 3:4:5", host.Value("NextCalTime_Display"));
+            host.Frame.PutValue("NextCalTime_Display", "2027-02-03 4:5:6");
+            Assert.Equal(Seconds(new DateTime(2027, 2, 3, 4, 5, 6)), Convert.ToInt32(host.Value("NextCalTime")));
 
             host.Frame.PutValue("DateOfManufacture", (double)Seconds(new DateTime(2024, 12, 31)));
             Assert.Equal("2024-12-31", host.Value("ManufacturedDate"));

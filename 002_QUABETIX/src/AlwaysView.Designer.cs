@@ -133,7 +133,7 @@ namespace QUABETIX
                             break;
                         case "NextCalTime_Display":
                             nextCalTemeDate = Convert.ToString(objSVItems.GetItemCurrentValue("NextCalTime_Display"), objCurrentCultureInfo.NumberFormat);
-                            int datecount = nextCalTemeDate.TrimEnd().IndexOf('\0');
+                            int datecount = (nextCalTemeDate.TrimEnd() + '\0').IndexOf('\0');
                             if (Constants.intDateFormatValue == 0)
                             {
                                 ManufacturedDate = DateTime.ParseExact(nextCalTemeDate.Substring(0, datecount), @"dd-MM-yyyy H:m:s", objCurrentCultureInfo.DateTimeFormat);
@@ -353,7 +353,7 @@ namespace QUABETIX
                         tempTime = Convert.ToString(objSVItems.GetItemCurrentValue("DisplayTime"), objCurrentCultureInfo.NumberFormat);
                         if ((tempTime != string.Empty) && (tempDate != string.Empty))
                         {
-                            int count = tempTime.TrimEnd().IndexOf('\0');
+                            int count = (tempTime.TrimEnd() + '\0').IndexOf('\0');
                             if (((tempDate.Substring(0, 10)) == strTempDate) && (tempTime.Substring(0, count) == strTempTime))
                             {
                                 blnUpdateDateTime = false;
