@@ -36,6 +36,7 @@ namespace DRAVEVIO.DTM500.Library
         {
             foreach (Control control in parent.Controls)
             {
+                Translate(control);
                 Binding binding = Binding.For(this, control);
                 if (binding == null)
                     Bind(control);
@@ -45,6 +46,39 @@ namespace DRAVEVIO.DTM500.Library
                     binding.Attach();
                 }
             }
+        }
+
+        /// <summary>Shows the texts of a control's caption and unit keys, as the view's IResource gives them.</summary>
+        private static void Translate(Control control)
+        {
+            IResource resource = null;
+            for (Control c = control.Parent; c != null && resource == null; c = c.Parent)
+                resource = c as IResource;
+            if (resource == null)
+                return;
+            DTGLabelTextUnit text = control as DTGLabelTextUnit;
+            DTGLblCmbUnit combo = control as DTGLblCmbUnit;
+            DTGCheckBox check = control as DTGCheckBox;
+            if (text != null)
+            {
+                text.CaptionLabel = TextOf(resource, text.LabelTextId, text.CaptionLabel);
+                text.CaptionUnit = TextOf(resource, text.UnitTextId, text.CaptionUnit);
+            }
+            else if (combo != null)
+            {
+                combo.CaptionLabel = TextOf(resource, combo.LabelTextId, combo.CaptionLabel);
+                combo.CaptionUnit = TextOf(resource, combo.UnitTextId, combo.CaptionUnit);
+            }
+            else if (check != null)
+                check.CheckBoxText = TextOf(resource, check.CaptionTextID, check.CheckBoxText);
+        }
+
+        private static string TextOf(IResource resource, string key, string current)
+        {
+            if (string.IsNullOrEmpty(key))
+                return current;
+            string text = resource.GetTextFromResource(key.Trim());
+            return string.IsNullOrEmpty(text) || text == key.Trim() ? current : text;
         }
 
         /// <summary>DataError if a control holds an entry that was refused, else DataChanged if a
@@ -271,12 +305,12 @@ namespace DRAVEVIO.DTM500.Library
             {
                 if (on)
                 {
-                    box.Editor.Leave += OnEdited;
+                    box.Edited += OnEdited;
                     box.Editor.Validated += OnEdited;
                 }
                 else
                 {
-                    box.Editor.Leave -= OnEdited;
+                    box.Edited -= OnEdited;
                     box.Editor.Validated -= OnEdited;
                 }
             }

@@ -19,10 +19,20 @@ namespace DRAVEVIO.DTM500.Library
 
         public DTGIntermediateTextBox()
         {
-            editor.Leave += (sender, e) => { EventHandler handler = leave; if (handler != null) handler(this, e); };
+            editor.Leave += (sender, e) =>
+            {
+                // The item handler takes the entry first, so the view's own Leave sees the item updated.
+                EventHandler edited = Edited;
+                if (edited != null) edited(this, e);
+                EventHandler handler = leave;
+                if (handler != null) handler(this, e);
+            };
             Controls.Add(editor);
             LayoutParts();
         }
+
+        /// <summary>Raised when the user leaves the editor, before the control's Leave.</summary>
+        internal event EventHandler Edited;
 
         /// <summary>The text box the item handler binds.</summary>
         internal TextBox Editor { get { return editor; } }

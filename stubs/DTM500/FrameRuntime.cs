@@ -152,10 +152,12 @@ namespace DRAVEVIO.DTM500.Library
             PutValue(name, value);
         }
 
-        private void Notify(Item item)
+        private void Notify(Item item, int onlyView = 0)
         {
             foreach (Registration registration in item.Registrations.ToArray())
             {
+                if (onlyView != 0 && registration.ViewHandle != onlyView)
+                    continue;
                 IView view;
                 try
                 {
@@ -350,6 +352,10 @@ namespace DRAVEVIO.DTM500.Library
             if (view.SetAppletItemManagRef(handle, this) != ViewResult.OK)
                 return false;
             view.Show();
+            // A newly registered view is told the current value of every item it registered.
+            foreach (Item item in new List<Item>(items.Values))
+                if (item.Value != null && item.Registrations.Exists(r => r.ViewHandle == handle))
+                    Notify(item, handle);
             return true;
         }
 

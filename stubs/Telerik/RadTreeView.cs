@@ -26,6 +26,7 @@ namespace Telerik.WinControls.UI
 
         public RadTreeView()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Nodes = new RadTreeNodeCollection(null, tree.Nodes);
             tree.MouseUp += OnTreeMouseUp;
             Controls.Add(tree);
