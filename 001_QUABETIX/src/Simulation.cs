@@ -177,6 +177,7 @@ namespace QUABETIX
 
                     case "&&private_Fdt&&Locked":
                         blnFDTLocked = Convert.ToBoolean(varItemValue, objCurrentCultureInfo.NumberFormat);
+                        ApplyUserAccess();
                         break;
 
                     case "&&private&&CountryCode":

@@ -21,6 +21,22 @@ namespace DRAVEVIO.DTM500.Library
             button2.Click += (sender, e) => Raise(Button2Click, e);
             button3.Click += (sender, e) => Raise(Button3Click, e);
             button4.Click += (sender, e) => Raise(Button4Click, e);
+            foreach (Button button in new[] { button1, button2, button3, button4 })
+                button.AutoSize = true;
+        }
+
+        /// <summary>The button texts are resource keys: the hosting view's IResource gives their texts.</summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            IResource resource = null;
+            for (Control c = Parent; c != null && resource == null; c = c.Parent)
+                resource = c as IResource;
+            if (resource == null)
+                return;
+            foreach (Button button in new[] { button1, button2, button3, button4 })
+                if (!string.IsNullOrEmpty(button.Text))
+                    button.Text = resource.GetTextFromResource(button.Text);
         }
 
         public event EventHandler Button1Click;

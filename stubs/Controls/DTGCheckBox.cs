@@ -15,6 +15,13 @@ namespace DRAVEVIO.DTM500.Library
 
         public string CaptionTextID { get; set; }
 
+        /// <summary>Set through CheckState, so that both CheckedChanged and CheckStateChanged are raised.</summary>
+        public new bool Checked
+        {
+            get { return base.Checked; }
+            set { CheckState = value ? CheckState.Checked : CheckState.Unchecked; }
+        }
+
         public bool RegisterStatus { get; set; }
 
         public int CycleTimeCheck { get; set; }

@@ -28,7 +28,7 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Enumeration texts by item name, "value:text;value:text".</summary>
         public Dictionary<string, string> Enumerations { get; private set; }
 
-        /// <summary>The sequences the device has run, in order.</summary>
+        /// <summary>The sequences the device has run, in order (the runtime notes each one).</summary>
         public List<string> Sequences { get; private set; }
 
         /// <summary>Reads "name=value" lines ('#' starts a comment); "enum name=0:text;1:text" sets an enumeration.</summary>
@@ -93,7 +93,6 @@ namespace DRAVEVIO.DTM500.Library
         /// </summary>
         public Dictionary<string, object> Read(string sequence)
         {
-            Sequences.Add(sequence);
             Dictionary<string, object> read = new Dictionary<string, object>();
             Match page = LogPage.Match(sequence);
             if (!page.Success)
@@ -120,7 +119,6 @@ namespace DRAVEVIO.DTM500.Library
         /// log is the device's own record and is not written.</summary>
         public void Write(string sequence, Dictionary<string, object> values)
         {
-            Sequences.Add(sequence);
             foreach (KeyValuePair<string, object> pair in values)
                 if (!pair.Key.StartsWith("Performance", StringComparison.Ordinal))
                     Values[pair.Key] = pair.Value;

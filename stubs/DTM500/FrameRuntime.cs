@@ -249,6 +249,7 @@ namespace DRAVEVIO.DTM500.Library
         {
             if (string.IsNullOrEmpty(name) || !IsConnected)
                 return GeneralCodes.Failure;
+            Device.Sequences.Add(name);
             string lower = name.ToLowerInvariant();
             if (lower.Contains("download"))
             {
@@ -279,6 +280,7 @@ namespace DRAVEVIO.DTM500.Library
         {
             if (!IsConnected)
                 return GeneralCodes.Failure;
+            Device.Sequences.Add("Upload");
             pendingReads["Upload"] = Device.Read("Upload");
             PutValue("&&Sequence_State&&UPLOAD", (int)DTGAdjustState.AS_FAILED);
             PutValue("&&Sequence_State&&UPLOAD", (int)DTGAdjustState.AS_NONE);
