@@ -179,7 +179,6 @@ namespace QUABETIX
                 {
                     DebugTrace.LogError(strComponentName, "Failed to register SVD OBJECT" + "OptionBoardType");
                 }
-                EnableCurrentOutput2();
                 // An output that holds its last value on a failure has no failure current.
                 for (int intOutput = 1; intOutput <= 2; intOutput++)
                 {
@@ -187,7 +186,6 @@ namespace QUABETIX
                     {
                         DebugTrace.LogError(strComponentName, "Failed to register SVD OBJECT" + "CurrentOP" + intOutput + "_OutputFailure");
                     }
-                    EnableFailureCurrent(intOutput);
                 }
             }
             catch (NullReferenceException objEx)

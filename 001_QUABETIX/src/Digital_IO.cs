@@ -162,7 +162,6 @@ namespace QUABETIX
                     {
                         DebugTrace.LogError(strComponentName, "Failed to register SVD OBJECT" + "DigtalIO_Function_" + intChannel);
                     }
-                    EnableChannel(intChannel);
                 }
             }
             catch (NullReferenceException objEx)

@@ -618,7 +618,7 @@ namespace QUABETIX
             this.txtDate.Size = new System.Drawing.Size(274, 20);
             this.txtDate.SuppressResize = true;
             this.txtDate.TabIndex = 1;
-            this.txtDate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtDate.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtDate.TextWidth = 145;
             this.txtDate.ToolTipIcon = null;
             this.txtDate.ToolTipText = "TOOLTIP_DATETIME";
@@ -658,7 +658,7 @@ namespace QUABETIX
             this.txtTime.Size = new System.Drawing.Size(274, 20);
             this.txtTime.SuppressResize = true;
             this.txtTime.TabIndex = 2;
-            this.txtTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtTime.TextWidth = 145;
             this.txtTime.ToolTipIcon = null;
             this.txtTime.ToolTipText = "TOOLTIP_TIME";

@@ -167,7 +167,6 @@ namespace QUABETIX
                 {
                     DebugTrace.LogError(strComponentName, "Failed to register SVD OBJECT" + "DaylightSavingEnable_setup");
                 }
-                EnableDaylightSaving();
                 // The display mode of an operator page says how many values it shows.
                 for (int intPage = 1; intPage <= 2; intPage++)
                 {
@@ -175,7 +174,6 @@ namespace QUABETIX
                     {
                         DebugTrace.LogError(strComponentName, "Failed to register SVD OBJECT" + "displayMode_" + intPage);
                     }
-                    EnableOperatorPage(intPage);
                 }
             }
             catch (NullReferenceException objEx)

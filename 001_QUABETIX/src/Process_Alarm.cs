@@ -171,7 +171,6 @@ namespace QUABETIX
                     {
                         DebugTrace.LogError(strComponentName, "Failed to register SVD OBJECT" + "ProcessAlarmType_" + intAlarm);
                     }
-                    EnableAlarm(intAlarm);
                 }
             }
             catch (NullReferenceException objEx)
