@@ -1,3 +1,6 @@
+using System;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
 using Xunit;
@@ -24,6 +27,14 @@ namespace QUABETIX.Tests
             form.Show();
             DtmHost.Pump();
             return form;
+        }
+
+        /// <summary>The user types into a field and leaves it.</summary>
+        private static void Enter(Control field, string text)
+        {
+            TextBox editor = field.Controls.OfType<TextBox>().Single();
+            editor.Text = text;
+            typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { EventArgs.Empty });
         }
 
         private static T Field<T>(Control page, string name)
@@ -73,6 +84,12 @@ namespace QUABETIX.Tests
                 Assert.True(trip.Enabled);
                 Assert.True(Field<DTGLabelTextUnit>(page, "txtAlarmHysteresis1").Enabled);
                 Assert.False(Field<DTGLabelTextUnit>(page, "txtAlarmTrip2").Enabled);
+
+                // An oxygen alarm's trip lies within the 0..100 % that AlwaysView set for it.
+                Enter(trip, "150");
+                Assert.NotEqual(150.0, host.Number("ProcessAlarmTrip_0"));
+                Enter(trip, "40");
+                Assert.Equal(40.0, host.Number("ProcessAlarmTrip_0"));
 
                 Field<DTGLblCmbUnit>(page, "cboAlarmType1").SelectedIndex = 0;
                 Assert.False(trip.Enabled);

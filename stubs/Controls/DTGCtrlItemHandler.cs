@@ -267,12 +267,34 @@ namespace DRAVEVIO.DTM500.Library
                     return;
                 SetInvalid(false);
                 Items.PutItemValue(Name, value);
+                Report(DataState.DataChanged);
             }
 
             protected void SetInvalid(bool invalid)
             {
                 Invalid = invalid;
                 MarkInvalid(invalid);
+            }
+
+            /// <summary>A refused entry: the view is told, and may put a valid value in its place.</summary>
+            protected void Refuse()
+            {
+                SetInvalid(true);
+                Report(DataState.DataError);
+            }
+
+            /// <summary>Tells the hosting view (its IResource) the data state of the item after a user's entry.</summary>
+            private void Report(DataState state)
+            {
+                for (Control c = Control.Parent; c != null; c = c.Parent)
+                {
+                    IResource resource = c as IResource;
+                    if (resource != null)
+                    {
+                        resource.UpdateParameterDataState(Name, state);
+                        return;
+                    }
+                }
             }
 
             protected virtual DataTypeId TypeFor(object value) { return DataTypeId.Float; }
@@ -350,7 +372,7 @@ namespace DRAVEVIO.DTM500.Library
                 else if (parsed && InLimits(number))
                     Put(number);
                 else
-                    SetInvalid(true);
+                    Refuse();
             }
 
             /// <summary>An enumeration text or a number in the current culture.</summary>
@@ -372,7 +394,11 @@ namespace DRAVEVIO.DTM500.Library
                     return false;
                 if (!string.IsNullOrEmpty(box.MaxLimt) && double.TryParse(box.MaxLimt, NumberStyles.Float, CultureInfo.InvariantCulture, out limit) && number > limit)
                     return false;
-                return true;
+                // The DTM may narrow an item's range through its limit items.
+                object min = Items.GetItemCurrentValue("&&CurrentLimitMin&&" + Name);
+                object max = Items.GetItemCurrentValue("&&CurrentLimitMax&&" + Name);
+                return (min == null || number >= Convert.ToDouble(min, CultureInfo.InvariantCulture))
+                    && (max == null || number <= Convert.ToDouble(max, CultureInfo.InvariantCulture));
             }
 
             protected override void MarkInvalid(bool invalid)
