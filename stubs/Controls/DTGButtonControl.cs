@@ -21,8 +21,6 @@ namespace DRAVEVIO.DTM500.Library
             button2.Click += (sender, e) => Raise(Button2Click, e);
             button3.Click += (sender, e) => Raise(Button3Click, e);
             button4.Click += (sender, e) => Raise(Button4Click, e);
-            foreach (Button button in new[] { button1, button2, button3, button4 })
-                button.AutoSize = true;
         }
 
         /// <summary>The button texts are resource keys: the hosting view's IResource gives their texts.</summary>
