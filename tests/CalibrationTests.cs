@@ -35,20 +35,10 @@ namespace QUABETIX.Tests
         /// <summary>Starts the DTM (fresh, as in a new frame process) and opens Calibration in a window.</summary>
         private static Opened Open(bool online = true, Action<DeviceStandIn> seed = null)
         {
-            // The DTM's shared view helpers start empty in a freshly loaded DTM.
-            Type helper = typeof(Calibration).Assembly.GetType("QUABETIX.DTMHelper");
-            foreach (string name in new[] { "objAlwaysView", "objSvItems", "objDlg" })
-                helper.GetField(name, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
-
             Opened opened = new Opened { Host = new DtmHost(online, SV4USER.ENGINEER, seed), View = new Calibration() };
             opened.InvokeId = Guid.NewGuid().ToString();
-            Assert.True(((IDtmActiveXControl)opened.View).Init(opened.InvokeId, "", opened.Host.Frame));
-            opened.Window = new Form { ClientSize = opened.View.Size };
-            opened.View.Dock = DockStyle.Fill;
-            opened.Window.Controls.Add(opened.View);
+            opened.Window = opened.Host.Open(opened.View, opened.InvokeId);
             opened.Host.Frame.CloseRequested += id => opened.CloseRequest = id;
-            opened.Window.Show();
-            DtmHost.Pump();
             return opened;
         }
 

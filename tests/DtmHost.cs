@@ -2,6 +2,7 @@ using System;
 using System.Reflection;
 using System.Windows.Forms;
 using DRAVEVIO.DTM500.Library;
+using Jigfdt.Fdt100;
 
 namespace QUABETIX.Tests
 {
@@ -24,6 +25,23 @@ namespace QUABETIX.Tests
         }
 
         public IAlwaysView View { get { return Always; } }
+
+        /// <summary>
+        /// Opens a top-level view as the example frame does, in a freshly loaded DTM (the views'
+        /// shared helper holds nothing yet): Init, then the view in a shown window.
+        /// </summary>
+        public Form Open(UserControl view, string invokeId)
+        {
+            foreach (string name in new[] { "objAlwaysView", "objSvItems", "objDlg" })
+                typeof(AlwaysView).Assembly.GetType("QUABETIX.DTMHelper").GetField(name, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+            Assert(((IDtmActiveXControl)view).Init(invokeId, "", Frame), view.GetType().Name + " did not start");
+            Form window = new Form { ClientSize = view.Size };
+            view.Dock = DockStyle.Fill;
+            window.Controls.Add(view);
+            window.Show();
+            Pump();
+            return window;
+        }
 
         public object Value(string name) { return Frame.GetValue(name, false); }
 

@@ -12,12 +12,7 @@ namespace QUABETIX.Tests
         private static T Open<T>(DtmHost host) where T : UserControl, new()
         {
             T view = new T();
-            Assert.True(((IDtmActiveXControl)view).Init(Guid.NewGuid().ToString(), "", host.Frame));
-            Form window = new Form { ClientSize = view.Size };
-            view.Dock = DockStyle.Fill;
-            window.Controls.Add(view);
-            window.Show();
-            window.Activate();
+            host.Open(view, Guid.NewGuid().ToString()).Activate();
             DtmHost.Pump();
             return view;
         }

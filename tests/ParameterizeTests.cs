@@ -29,20 +29,11 @@ namespace QUABETIX.Tests
 
         private void Open()
         {
-            // A freshly loaded DTM: the views' shared helper holds nothing yet.
-            foreach (string name in new[] { "objAlwaysView", "objSvItems", "objDlg" })
-                typeof(Parameterize).Assembly.GetType("QUABETIX.DTMHelper").GetField(name, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
             host = new DtmHost();
             Dlg.Shown.Clear();
             host.Frame.CloseRequested += id => closed.Add(id);
             view = new Parameterize();
-            Assert.True(((IDtmActiveXControl)view).Init(Guid.NewGuid().ToString(), "", host.Frame));
-            Form form = new Form { ClientSize = view.Size };
-            view.Dock = DockStyle.Fill;
-            form.Controls.Add(view);
-            forms.Add(form);
-            form.Show();
-            DtmHost.Pump();
+            forms.Add(host.Open(view, Guid.NewGuid().ToString()));
         }
 
         private T Part<T>(string name) { return DtmHost.Field<T>(view, name); }

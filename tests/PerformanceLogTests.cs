@@ -21,11 +21,7 @@ namespace QUABETIX.Tests
         {
             PerformanceLog view = new PerformanceLog();
             view.SetAlwaysViewObject(host.Always);
-            Assert.True(((IDtmActiveXControl)view).Init(Guid.NewGuid().ToString(), "", host.Frame));
-            Form form = new Form();
-            form.Controls.Add(view);
-            form.Show();
-            DtmHost.Pump();
+            host.Open(view, Guid.NewGuid().ToString());
             return view;
         }
 

@@ -16,7 +16,7 @@ namespace QUABETIX.Tests
         {
             public readonly DtmHost Host;
             public readonly Simulation View = new Simulation();
-            private readonly Form form = new Form();
+            private readonly Form form;
             private bool released;
 
             public Window(DtmHost host)
@@ -24,10 +24,7 @@ namespace QUABETIX.Tests
                 Host = host;
                 Dlg.Shown.Clear();
                 string invokeId = Guid.NewGuid().ToString();
-                Assert.True(((IDtmActiveXControl)View).Init(invokeId, "", host.Frame));
-                form.ClientSize = View.Size;
-                View.Dock = DockStyle.Fill;
-                form.Controls.Add(View);
+                form = host.Open(View, invokeId);
                 host.Frame.CloseRequested += id => { if (id == invokeId) form.Close(); };
                 form.FormClosing += (sender, e) =>
                 {
@@ -37,8 +34,6 @@ namespace QUABETIX.Tests
                     ((IDtmActiveXControl)View).PrepareToRelease();
                     ((IView)View).Destroy();
                 };
-                form.Show();
-                DtmHost.Pump();
             }
 
             public bool Closed { get { return released; } }
