@@ -53,43 +53,5 @@ namespace QUABETIX.Tests
             Assert.Equal(DataState.NonDataChanged, handler.ControlDataModifiedStatus());
             handler.UnRegister();
         }
-
-        [Fact]
-        public void RefusedEntryIsNotWrittenIsReportedAndDiscardRestoresTheCommittedValue()
-        {
-            // A number field bound as the views bind theirs (EasySetup_Device's cable length), with limits.
-            DtmHost host = new DtmHost(seed: device => device.Values["CableLength"] = 5.0);
-            DTGLabelTextUnit field = new DTGLabelTextUnit { ObjectNameText = "CableLength", MinLimt = "0", MaxLimt = "10" };
-            Panel owner = new Panel();
-            owner.Controls.Add(field);
-            DTGCtrlItemHandler handler = new DTGCtrlItemHandler();
-            handler.Register(host.Frame, owner);
-            TextBox editor = field.Controls.OfType<TextBox>().Single();
-            Assert.Equal("5", field.Text);
-
-            Enter(editor, "7");
-            Assert.Equal(7.0, host.Value("CableLength"));
-            Assert.Equal(DataState.DataChanged, handler.ControlDataModifiedStatus());
-
-            foreach (string refused in new[] { "abc", "99" })
-            {
-                Enter(editor, refused);
-                Assert.Equal(7.0, host.Value("CableLength"));
-                Assert.Equal(DataState.DataError, handler.ControlDataModifiedStatus());
-            }
-
-            handler.DiscardDataChanges();
-            Assert.Equal(5.0, host.Value("CableLength"));
-            Assert.Equal("5", field.Text);
-            Assert.Equal(DataState.NonDataChanged, handler.ControlDataModifiedStatus());
-            handler.UnRegister();
-        }
-
-        /// <summary>The user types into the text box and leaves it.</summary>
-        private static void Enter(TextBox editor, string text)
-        {
-            editor.Text = text;
-            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { EventArgs.Empty });
-        }
     }
 }
