@@ -121,9 +121,6 @@ namespace DRAVEVIO.DTM500.Library
             return null;
         }
 
-        /// <summary>The names of the items this view has registered.</summary>
-        public ICollection<string> ItemNames { get { return byName.Keys; } }
-
         public object GetItemCurrentValue(string itemName)
         {
             return runtime.GetValue(itemName, false);

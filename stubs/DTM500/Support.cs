@@ -136,26 +136,21 @@ namespace DRAVEVIO.DTM500.Library
         }
     }
 
-    /// <summary>The frame's help viewer; this stand-in only notes which help file was asked for.</summary>
+    /// <summary>The frame's help viewer; this stand-in only traces which help file was asked for.</summary>
     public class DlgHelp : IDlgHelp
     {
-        public static string LastHelpFile;
-
         public void ShowHelp(Control owner, int countryCode, string helpFile)
         {
-            LastHelpFile = helpFile;
             DebugTrace.LogError("DlgHelp", "Help " + helpFile + " for country code " + countryCode);
         }
     }
 
-    /// <summary>The framework's print view; this stand-in counts the print requests.</summary>
+    /// <summary>The framework's print view (a printer is not rebuilt here): it only traces the request.</summary>
     public class DTMPrintView : IView
     {
-        public static int PrintRequests;
-
         public ViewResult SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager) { return ViewResult.OK; }
 
-        public ViewResult Show() { PrintRequests++; return ViewResult.OK; }
+        public ViewResult Show() { DebugTrace.LogError("DTMPrintView", "Print requested"); return ViewResult.OK; }
 
         public ViewResult Hide() { return ViewResult.OK; }
 
