@@ -27,9 +27,7 @@ namespace DRAVEVIO.DTM500.Library
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
-            IResource resource = null;
-            for (Control c = Parent; c != null && resource == null; c = c.Parent)
-                resource = c as IResource;
+            IResource resource = DTGCtrlItemHandler.ResourceOf(this);
             if (resource == null)
                 return;
             foreach (Button button in new[] { button1, button2, button3, button4 })

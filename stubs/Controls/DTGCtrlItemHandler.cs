@@ -51,9 +51,7 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Shows the texts of a control's caption and unit keys, as the view's IResource gives them.</summary>
         private static void Translate(Control control)
         {
-            IResource resource = null;
-            for (Control c = control.Parent; c != null && resource == null; c = c.Parent)
-                resource = c as IResource;
+            IResource resource = ResourceOf(control);
             if (resource == null)
                 return;
             DTGLabelTextUnit text = control as DTGLabelTextUnit;
@@ -71,6 +69,15 @@ namespace DRAVEVIO.DTM500.Library
             }
             else if (check != null)
                 check.CheckBoxText = TextOf(resource, check.CaptionTextID, check.CheckBoxText);
+        }
+
+        /// <summary>The IResource of the view that hosts a control, or null.</summary>
+        internal static IResource ResourceOf(Control control)
+        {
+            for (Control c = control.Parent; c != null; c = c.Parent)
+                if (c is IResource)
+                    return (IResource)c;
+            return null;
         }
 
         private static string TextOf(IResource resource, string key, string current)
@@ -286,15 +293,9 @@ namespace DRAVEVIO.DTM500.Library
             /// <summary>Tells the hosting view (its IResource) the data state of the item after a user's entry.</summary>
             private void Report(DataState state)
             {
-                for (Control c = Control.Parent; c != null; c = c.Parent)
-                {
-                    IResource resource = c as IResource;
-                    if (resource != null)
-                    {
-                        resource.UpdateParameterDataState(Name, state);
-                        return;
-                    }
-                }
+                IResource resource = ResourceOf(Control);
+                if (resource != null)
+                    resource.UpdateParameterDataState(Name, state);
             }
 
             protected virtual DataTypeId TypeFor(object value) { return DataTypeId.Float; }
