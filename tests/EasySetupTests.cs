@@ -37,10 +37,13 @@ namespace QUABETIX.Tests
         // ---- EasySetup_Display ---------------------------------------------------------------
 
         [Fact]
-        public void DisplayLanguageAndDateFormatAreChosenAndTheDateFollowsTheFormat()
+        public void DisplayShowsTheDeviceClockThenLanguageAndDateFormatAreChosen()
         {
-            DtmHost host = new DtmHost(seed: d => { d.Values["DateAndTime"] = Seconds(2024, 3, 15); d.Values["DisplayDate"] = "15-03-2024"; });
+            double clock = Seconds(2024, 3, 15) + 14 * 3600 + 7 * 60 + 9;
+            DtmHost host = new DtmHost(seed: d => d.Values["DateAndTime"] = clock);
             EasySetup_Display view = Open<EasySetup_Display>(host);
+            Assert.Equal("14:7:9", Control<DTGLabelTextUnit>(view, "txtTimeDate1").Text);
+            Assert.Equal(clock, host.Number("DateAndTime"));
 
             Control<DTGLblCmbUnit>(view, "cboLanguage").SelectedIndex = 1;
             Assert.Equal(1.0, host.Number("language"));
@@ -77,6 +80,7 @@ namespace QUABETIX.Tests
 
             Type(date, "31-02-2026", time);
             Type(time, "25:61", date);
+            Type(time, "10:15", date);
 
             Assert.Equal("01-01-2024", host.Value("DisplayDate"));
             Assert.Equal("01-01-2024", date.Text);
@@ -145,6 +149,19 @@ namespace QUABETIX.Tests
             Assert.Equal(20.0, host.Number("Oxygen_Range_High"));
             Assert.Equal(33.0, host.Number("Temperature_Units"));
             Assert.Equal(1.0, host.Number("Thermocouple_Type"));
+        }
+
+        [Fact]
+        public void DeviceFieldsShowAndTakeNumbersInTheFramesLanguage()
+        {
+            DtmHost host = new DtmHost(seed: d => d.Values["Oxygen_Range_Low"] = 0.5);
+            EasySetup_Device view = Open<EasySetup_Device>(host);
+            DTGLabelTextUnit low = Control<DTGLabelTextUnit>(view, "txtRangeLo");
+            host.Frame.PutValue("&&private&&CountryCode", 1031.0);
+            DtmHost.Pump();
+            Assert.Equal("0,5", low.Text.TrimEnd('0'));
+            Type(low, "0,75", Control<DTGLabelTextUnit>(view, "txtRangeHi"));
+            Assert.Equal(0.75, host.Number("Oxygen_Range_Low"));
         }
 
         [Fact]

@@ -145,6 +145,13 @@ namespace QUABETIX.Tests
             Open();
             Assert.False(Part<Button>("btnDigitalIO").Enabled);
             Assert.False(Node("PARM_DIGITALIO").Enabled);
+            // A click on the greyed node opens nothing.
+            TreeView tree = Part<RadTreeView>("radTreeView1").Controls.OfType<TreeView>().Single();
+            TreeNode shown = tree.Nodes.Find("", true).Single(n => n.Tag == Node("PARM_DIGITALIO"));
+            tree.SelectedNode = shown;
+            DtmHost.Call(tree, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, shown.Bounds.X + 2, shown.Bounds.Y + 2, 0));
+            Assert.NotSame(shown, tree.SelectedNode);
+            Assert.False(Part<Control>("digital_IO1").Visible);
             host.Frame.PutValue("OptionBoardType", 1.0);
             Assert.True(Part<Button>("btnDigitalIO").Enabled);
             Assert.True(Node("PARM_DIGITALIO").Enabled);
@@ -157,9 +164,15 @@ namespace QUABETIX.Tests
         public void DataSourceButtonsLoadTheDatabaseOrTheDeviceDataset()
         {
             Open();
+            DTGStatusBar status = Part<DTGStatusBar>("dtgStatusBar1");
+            Assert.Equal(ConnectionState.CONNECTED, status.ConnectionState);
+            Assert.Equal(DataSource.Device, status.DataSetSource);
+            Assert.Equal("Engineer", status.UserRole);
+            Assert.Equal(Text("DTM_Tooltip_DataSource_Database"), DtmHost.Field<ToolStripButton>(Part<DTGHeaderBar>("dtgHeaderBar1"), "dataBaseButton").ToolTipText);
             host.Device.Values["FilterTime"] = 7.0;
             Header("dataBaseButton");
             Assert.Equal((double)DataSource.Database, host.Number("&&private&&CurrentSource"));
+            Assert.Equal(DataSource.Database, status.DataSetSource);
             Assert.Equal(10.0, host.Number("FilterTime"));
             Assert.Contains(Text("DTM_EBOX_S"), Dlg.Shown);
 
@@ -193,6 +206,42 @@ namespace QUABETIX.Tests
             EditFilterTime("18");
             Header("toDeviceButton");
             Assert.Equal(17.0, host.Device.Values["FilterTime"]);
+        }
+
+        [Fact]
+        public void PrintAndHelpAreRequestedOncePerClick()
+        {
+            Open();
+            List<string> traced = new List<string>();
+            using (TraceCollector collector = new TraceCollector(traced))
+            {
+                Header("printButton");
+                Header("helpButton");
+            }
+            Assert.Single(traced, line => line.Contains("Print requested"));
+            Assert.Single(traced, line => line.Contains("Help " + host.Frame.HelpFileName));
+        }
+
+        /// <summary>Collects what the framework traces while it is in use.</summary>
+        private sealed class TraceCollector : System.Diagnostics.TraceListener
+        {
+            private readonly List<string> lines;
+
+            public TraceCollector(List<string> lines)
+            {
+                this.lines = lines;
+                System.Diagnostics.Trace.Listeners.Add(this);
+            }
+
+            public override void Write(string message) { lines.Add(message); }
+
+            public override void WriteLine(string message) { lines.Add(message); }
+
+            protected override void Dispose(bool disposing)
+            {
+                System.Diagnostics.Trace.Listeners.Remove(this);
+                base.Dispose(disposing);
+            }
         }
 
         [Fact]
@@ -235,21 +284,20 @@ namespace QUABETIX.Tests
         public void InvalidLimitsAreRepaired()
         {
             Open();
-            IResource resource = view;
             host.Frame.PutValue("ProcessAlarmType_0", 1.0);
-            host.Frame.PutValue("ProcessAlarmTrip_0", 12.0);
-            resource.UpdateParameterDataState("ProcessAlarmTrip_0", DataState.COMMITTED);
-            host.Frame.PutValue("ProcessAlarmTrip_0", 120.0);
-            resource.UpdateParameterDataState("ProcessAlarmTrip_0", DataState.ERROR);
-            Assert.Equal(12.0, host.Number("ProcessAlarmTrip_0"));
-
+            host.Frame.PutValue("ProcessAlarmTrip_0", 8.5);
             host.Frame.PutValue("ProcessAlarmHysteresis_1", 1.6);
-            resource.UpdateParameterDataState("ProcessAlarmHysteresis_1", DataState.MBPDUERR);
+            ClickNode("PARM_PROCESSALARM");
+            Process_Alarm alarms = Part<Process_Alarm>("process_Alarm1");
+            Type(DtmHost.Field<Control>(alarms, "txtAlarmTrip1"), "abc");
+            Assert.Equal(8.0, host.Number("ProcessAlarmTrip_0"));
+            Type(DtmHost.Field<Control>(alarms, "txtAlarmHysteresis2"), "abc");
             Assert.Equal(2.0, host.Number("ProcessAlarmHysteresis_1"));
 
             host.Frame.PutValue("CurrentOP2_Source", 1.0);
             host.Frame.PutValue("CurrentOP2_EngineeringRangeHigh", 700.4);
-            resource.UpdateParameterDataState("CurrentOP2_EngineeringRangeHigh", DataState.ERROR);
+            ClickNode("PARM_CURRENTOUTPUT");
+            Type(DtmHost.Field<Control>(Part<Current_Outputs>("current_Outputs1"), "txtEngineeringHigh2"), "abc");
             Assert.Equal(700.0, host.Number("CurrentOP2_EngineeringRangeHigh"));
         }
 

@@ -249,14 +249,19 @@ namespace QUABETIX.Tests
             Assert.Equal(new[] { "Simulation" }, host.Device.Sequences.Distinct());
             AssertDefaults(host);
 
-            // Simulating again and leaving with Cancel: the view informs and resets as it is released.
+            // Simulating again and leaving with Cancel online: the view asks; declined, it stays
+            // open; confirmed, it resets as it is released without asking again.
             Simulate(w);
             w.Press(3);
             Dlg.Shown.Clear();
             host.Device.Sequences.Clear();
+            Dlg.Answer = (text, buttons) => DialogResult.Cancel;
+            w.Press(2);
+            Assert.False(w.Closed);
+            Dlg.Answer = (text, buttons) => DialogResult.OK;
             w.Press(2);
             Assert.True(w.Closed);
-            Assert.Equal(new[] { Text(host, "DTM_ACT_TRM_SIMULATION") }, Dlg.Shown);
+            Assert.Equal(new[] { Text(host, "DTM_TRM_SIMULATION"), Text(host, "DTM_TRM_SIMULATION") }, Dlg.Shown);
             Assert.Equal(new[] { "Simulation" }, host.Device.Sequences.Distinct());
             AssertDefaults(host);
             w.Dispose();

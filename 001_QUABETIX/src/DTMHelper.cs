@@ -78,7 +78,7 @@ namespace QUABETIX
         {
             DateTime parsed;
             return time != null
-                && DateTime.TryParseExact(time.Trim(), new[] { "H:m:s", "H:m" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out parsed);
+                && DateTime.TryParseExact(time.Trim(), "H:m:s", CultureInfo.InvariantCulture, DateTimeStyles.None, out parsed);
         }
     }
 }

@@ -1,7 +1,8 @@
 // STAND-IN for the DTM framework library's DTGCtrlItemHandler: an invisible helper control that
 // binds the DTG controls of a view to the items their ObjectName* properties name. A bound control
-// shows its item's value, follows its changes and writes the user's edit back; the handler
-// reports, commits and discards the edits of its controls.
+// shows its item's value in the culture of the frame's language, follows its changes and writes
+// the user's edit back, telling the view the item's data state; the handler reports, commits and
+// discards the edits of its controls.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -27,7 +28,13 @@ namespace DRAVEVIO.DTM500.Library
             if (runtime == null || owner == null)
                 return;
             if (items == null)
+            {
                 items = new DTGSVItems(aim, runtime.NewViewHandle());
+                // The bound fields show their numbers anew when the frame's language changes.
+                DTGSVItem language = items.Register(DataTypeId.Float, CountryCode, false, DTGSVItemType.PRIVATE);
+                if (language != null)
+                    language.ValueChanged += (sender, e) => bindings.ForEach(b => b.OnValueChanged(sender, e));
+            }
             Bind(owner);
             RegisterStatus = true;
         }
@@ -37,6 +44,8 @@ namespace DRAVEVIO.DTM500.Library
             foreach (Control control in parent.Controls)
             {
                 Translate(control);
+                if (control is DTGStatusBar)
+                    ((DTGStatusBar)control).Follow(items);
                 Binding binding = Binding.For(this, control);
                 if (binding == null)
                     Bind(control);
@@ -136,6 +145,18 @@ namespace DRAVEVIO.DTM500.Library
         }
 
         // ---- value helpers ---------------------------------------------------------------------
+
+        private const string CountryCode = "&&private&&CountryCode";
+
+        /// <summary>The culture of the frame's language, as the views use it.</summary>
+        private CultureInfo Culture
+        {
+            get
+            {
+                object code = items == null ? null : items.GetItemCurrentValue(CountryCode);
+                return code == null ? CultureInfo.CurrentCulture : CultureInfo.GetCultureInfo(Convert.ToInt32(code, CultureInfo.InvariantCulture));
+            }
+        }
 
         /// <summary>A number held as a number (or as invariant text, as the device file gives it).</summary>
         private static bool TryNumber(object value, out double number)
@@ -240,7 +261,7 @@ namespace DRAVEVIO.DTM500.Library
                     unitItem.ValueChanged -= OnValueChanged;
             }
 
-            private void OnValueChanged(object sender, ValueChangedEventArgs e)
+            public void OnValueChanged(object sender, ValueChangedEventArgs e)
             {
                 if (Control.InvokeRequired && Control.IsHandleCreated)
                     Control.BeginInvoke((MethodInvoker)Refresh);
@@ -248,16 +269,18 @@ namespace DRAVEVIO.DTM500.Library
                     Refresh();
             }
 
-            /// <summary>Shows the item's current value (and unit); a refused entry is dropped.</summary>
+            /// <summary>Shows the item's current value (and unit) and tells the view the item's data
+            /// state; a refused entry is dropped.</summary>
             public void Refresh()
             {
                 if (Items == null)
                     return;
+                object value = Items.GetItemCurrentValue(Name);
                 Updating = true;
                 try
                 {
                     SetInvalid(false);
-                    Show(Items.GetItemCurrentValue(Name));
+                    Show(value);
                     if (!string.IsNullOrEmpty(unitName))
                         ShowUnit(EntryText(Entries(Items.FncEnumFromDdm2String(unitName)), Items.GetItemCurrentValue(unitName)));
                 }
@@ -265,6 +288,8 @@ namespace DRAVEVIO.DTM500.Library
                 {
                     Updating = false;
                 }
+                if (value != null)
+                    Report(Items.IsItemModified(Name) ? DataState.DataChanged : DataState.NonDataChanged);
             }
 
             /// <summary>Writes the user's edit to the item, unless the handler is setting the control.</summary>
@@ -290,7 +315,7 @@ namespace DRAVEVIO.DTM500.Library
                 Report(DataState.DataError);
             }
 
-            /// <summary>Tells the hosting view (its IResource) the data state of the item after a user's entry.</summary>
+            /// <summary>Tells the hosting view (its IResource) the data state of the item.</summary>
             private void Report(DataState state)
             {
                 IResource resource = ResourceOf(Control);
@@ -344,8 +369,8 @@ namespace DRAVEVIO.DTM500.Library
                 string text = value is string ? null : EntryText(Entries(Items.FncEnumFromDdm2String(Name)), value);
                 if (text == null)
                     text = !(value is string) && TryNumber(value, out number)
-                        ? number.ToString("F" + Math.Max((short)0, box.SetPrecision), CultureInfo.CurrentCulture)
-                        : Convert.ToString(value, CultureInfo.CurrentCulture) ?? "";
+                        ? number.ToString("F" + Math.Max((short)0, box.SetPrecision), Handler.Culture)
+                        : Convert.ToString(value, Handler.Culture) ?? "";
                 shown = text;
                 box.Editor.Text = text;
             }
@@ -376,7 +401,7 @@ namespace DRAVEVIO.DTM500.Library
                     Refuse();
             }
 
-            /// <summary>An enumeration text or a number in the current culture.</summary>
+            /// <summary>An enumeration text or a number in the culture of the frame's language.</summary>
             private bool ParseEntry(string text, out double number)
             {
                 foreach (KeyValuePair<double, string> entry in Entries(Items.FncEnumFromDdm2String(Name)))
@@ -385,7 +410,7 @@ namespace DRAVEVIO.DTM500.Library
                         number = entry.Key;
                         return true;
                     }
-                return double.TryParse(text.Trim(), NumberStyles.Float, CultureInfo.CurrentCulture, out number);
+                return double.TryParse(text.Trim(), NumberStyles.Float, Handler.Culture, out number);
             }
 
             private bool InLimits(double number)
@@ -449,7 +474,7 @@ namespace DRAVEVIO.DTM500.Library
                     // No enumeration: the combo just shows the value.
                     combo.Items.Clear();
                     if (value != null)
-                        combo.SelectedIndex = combo.Items.Add(Convert.ToString(value, CultureInfo.CurrentCulture));
+                        combo.SelectedIndex = combo.Items.Add(Convert.ToString(value, Handler.Culture));
                     return;
                 }
                 double number;

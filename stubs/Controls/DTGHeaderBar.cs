@@ -87,6 +87,18 @@ namespace DRAVEVIO.DTM500.Library
             identificationButton.Click += (sender, e) => Raise(HideIdentificationClick, e);
         }
 
+        /// <summary>The tool tips are resource keys: the hosting view's IResource gives their texts.</summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            IResource resource = DTGCtrlItemHandler.ResourceOf(this);
+            if (resource == null)
+                return;
+            foreach (ToolStripItem item in tools.Items)
+                if (!string.IsNullOrEmpty(item.ToolTipText))
+                    item.ToolTipText = resource.GetTextFromResource(item.ToolTipText);
+        }
+
         private static ToolStripMenuItem Menu(string text, params ToolStripItem[] items)
         {
             ToolStripMenuItem top = new ToolStripMenuItem(text);

@@ -1,5 +1,9 @@
 // STAND-IN for the DTM framework library's DTGStatusBar control: a view's bottom bar showing the
 // connection, the data source, the device's diagnosis state and the user role, with a progress bar.
+// Bound by the view's DTGCtrlItemHandler, it follows the frame's connection, data source and user
+// role items itself.
+using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace DRAVEVIO.DTM500.Library
@@ -23,6 +27,43 @@ namespace DRAVEVIO.DTM500.Library
             ConnectionState = ConnectionState.NotConnected;
             DataSetSource = DataSource.NONE;
             DeviceDiagnosisStatus = DeviceDiagnosisStatus.Unknown;
+        }
+
+        private static readonly string[] Roles = { "Observer", "Operator", "Maintenance", "Engineer", "User", "Asset administrator", "Guest" };
+        private DTGSVItems followed;
+
+        /// <summary>Shows the frame's connection, data source and user role, and follows their changes.</summary>
+        internal void Follow(DTGSVItems items)
+        {
+            if (followed == items)
+                return;
+            followed = items;
+            foreach (string name in new[] { "&&private&&Connect", "&&private&&CurrentSource", "&&private&&UserLevel" })
+            {
+                DTGSVItem item = items.Register(DataTypeId.Float, name, false, DTGSVItemType.PRIVATE);
+                if (item != null)
+                    item.ValueChanged += (sender, e) =>
+                    {
+                        if (InvokeRequired && IsHandleCreated)
+                            BeginInvoke((MethodInvoker)(() => ShowFrameState(items)));
+                        else
+                            ShowFrameState(items);
+                    };
+            }
+            ShowFrameState(items);
+        }
+
+        private void ShowFrameState(DTGSVItems items)
+        {
+            int role = Number(items, "&&private&&UserLevel");
+            ConnectionState = Number(items, "&&private&&Connect") == (int)ConnectState.OnLine ? ConnectionState.CONNECTED : ConnectionState.NotConnected;
+            DataSetSource = (DataSource)Number(items, "&&private&&CurrentSource");
+            UserRole = role >= 0 && role < Roles.Length ? Roles[role] : "";
+        }
+
+        private static int Number(DTGSVItems items, string name)
+        {
+            return Convert.ToInt32(items.GetItemCurrentValue(name) ?? -1, CultureInfo.InvariantCulture);
         }
 
         private static Label Part(int width)

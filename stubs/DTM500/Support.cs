@@ -123,9 +123,17 @@ namespace DRAVEVIO.DTM500.Library
         {
             Shown.Add(message);
             if (Answer == null)
-                MessageBox.Show(message, caption, MessageBoxButtons.OK, level >= SeverityLevel.Error ? MessageBoxIcon.Error : MessageBoxIcon.Information);
+                MessageBox.Show(message, caption, MessageBoxButtons.OK, Icon(level));
             else
                 Answer(message, MessageBoxButtons.OK);
+        }
+
+        /// <summary>The icon of a severity; a plain message box (MESSAGEBOX_LEVEL) informs.</summary>
+        private static MessageBoxIcon Icon(SeverityLevel level)
+        {
+            if (level == SeverityLevel.Warning)
+                return MessageBoxIcon.Warning;
+            return level == SeverityLevel.Error || level == SeverityLevel.FATAL ? MessageBoxIcon.Error : MessageBoxIcon.Information;
         }
 
         public DialogResult DTGMessageBox(string text, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton,
@@ -145,12 +153,21 @@ namespace DRAVEVIO.DTM500.Library
         }
     }
 
-    /// <summary>The framework's print view (a printer is not rebuilt here): it only traces the request.</summary>
+    /// <summary>The framework's print view (a printer is not rebuilt here): it only traces the request,
+    /// once per print view however often it is shown.</summary>
     public class DTMPrintView : IView
     {
+        private bool printed;
+
         public ViewResult SetAppletItemManagRef(int lViewHandle, IAppletItemManager clsAppletItemManager) { return ViewResult.OK; }
 
-        public ViewResult Show() { DebugTrace.LogError("DTMPrintView", "Print requested"); return ViewResult.OK; }
+        public ViewResult Show()
+        {
+            if (!printed)
+                DebugTrace.LogError("DTMPrintView", "Print requested");
+            printed = true;
+            return ViewResult.OK;
+        }
 
         public ViewResult Hide() { return ViewResult.OK; }
 

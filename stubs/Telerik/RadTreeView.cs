@@ -29,10 +29,12 @@ namespace Telerik.WinControls.UI
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Nodes = new RadTreeNodeCollection(null, tree.Nodes);
             tree.MouseUp += OnTreeMouseUp;
+            // A disabled node takes no click: it is not selected.
+            tree.BeforeSelect += (sender, e) => e.Cancel = e.Node != null && e.Node.Tag is RadTreeNode && !((RadTreeNode)e.Node.Tag).Enabled;
             Controls.Add(tree);
         }
 
-        /// <summary>Raised when the user releases a mouse button over a node.</summary>
+        /// <summary>Raised when the user releases a mouse button over an enabled node.</summary>
         public event TreeViewMouseEventHandler NodeMouseUp;
 
         public RadTreeNodeCollection Nodes { get; private set; }
@@ -67,7 +69,7 @@ namespace Telerik.WinControls.UI
         {
             TreeNode hit = tree.GetNodeAt(e.Location);
             TreeViewMouseEventHandler handler = NodeMouseUp;
-            if (hit != null && hit.Tag is RadTreeNode && handler != null)
+            if (hit != null && hit.Tag is RadTreeNode && ((RadTreeNode)hit.Tag).Enabled && handler != null)
                 handler(this, new RadTreeViewMouseEventArgs((RadTreeNode)hit.Tag));
         }
     }
