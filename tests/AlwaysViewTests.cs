@@ -164,6 +164,9 @@ namespace QUABETIX.Tests
             Assert.True(callback.CompareOnlineDiagnosisDataset(ref compare, ref info));
             Assert.Equal(DatasetComparisonStatusFlag.DOWNLOAD_NEEDED, compare);
             Assert.Contains(info, i => i.name == "FilterTime");
+            // The DTM still follows the items it compared.
+            host.Frame.PutValue("Probe_Type", 3.0);
+            Assert.Equal(3.0, host.Number("Probe_Type_Identify"));
 
             DatasetItem[] dataset = null;
             Assert.True(callback.FetchDatasetforDiagnosisComparison(ref dataset));

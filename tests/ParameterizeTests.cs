@@ -20,6 +20,7 @@ namespace QUABETIX.Tests
         private readonly List<string> closed = new List<string>();
         private DtmHost host;
         private Parameterize view;
+        private string invokeId;
 
         public void Dispose()
         {
@@ -33,7 +34,8 @@ namespace QUABETIX.Tests
             Dlg.Shown.Clear();
             host.Frame.CloseRequested += id => closed.Add(id);
             view = new Parameterize();
-            forms.Add(host.Open(view, Guid.NewGuid().ToString()));
+            invokeId = Guid.NewGuid().ToString();
+            forms.Add(host.Open(view, invokeId));
         }
 
         private T Part<T>(string name) { return DtmHost.Field<T>(view, name); }
@@ -209,7 +211,7 @@ namespace QUABETIX.Tests
         }
 
         [Fact]
-        public void PrintAndHelpAreRequestedOncePerClick()
+        public void PrintHelpAndAboutAreRequestedOncePerClick()
         {
             Open();
             List<string> traced = new List<string>();
@@ -217,9 +219,11 @@ namespace QUABETIX.Tests
             {
                 Header("printButton");
                 Header("helpButton");
+                Part<DTGHeaderBar>("dtgHeaderBar1").AboutToolStripMenuItem.PerformClick();
             }
             Assert.Single(traced, line => line.Contains("Print requested"));
             Assert.Single(traced, line => line.Contains("Help " + host.Frame.HelpFileName));
+            Assert.Single(traced, line => line.Contains("Open DRAVEVIO.DTM500.Library.DTGAbout for invoke id " + invokeId));
         }
 
         /// <summary>Collects what the framework traces while it is in use.</summary>

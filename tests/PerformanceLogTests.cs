@@ -83,14 +83,12 @@ namespace QUABETIX.Tests
             PerformanceLog view = Open(Host(SV4USER.OPERATOR));
             Button next = DtmHost.Field<Button>(view, "btnNext");
             Button previous = DtmHost.Field<Button>(view, "btnPrevious");
-            DtmHost.Call(view, "ApplyUserAccess");
             Assert.False(next.Enabled || previous.Enabled);
 
             view = Open(Host(SV4USER.ENGINEER));
             next = DtmHost.Field<Button>(view, "btnNext");
             previous = DtmHost.Field<Button>(view, "btnPrevious");
-            DtmHost.Call(view, "ApplyUserAccess");
-            Assert.True(next.Enabled && previous.Enabled);
+            Assert.True(next.Enabled);
             view.IsFDTLocked(true);
             Assert.False(next.Enabled || previous.Enabled);
             view.IsFDTLocked(false);

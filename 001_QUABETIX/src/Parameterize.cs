@@ -2241,10 +2241,8 @@ namespace QUABETIX
                 DTGSVItem invokeIdHdl = this.objSvItems.GetItemByName("&&private_FDT&&FDT_InvokeId");
                 this.objSvItems.UnRegister(invokeIdHdl);
             }
-            // This block and the next run only when registration returned null, unlike the
-            // invoke-id block above, which runs only when registration succeeded.
             if (objSvItems.Register(DataTypeId.STRING, "&&private_FDT&&ActiveX_Viewname",
-                                              false, DTGSVItemType.PRIVATE) == null)
+                                              false, DTGSVItemType.PRIVATE) != null)
             {
                 if (this.objSvItems.PutItemValue("&&private_FDT&&ActiveX_Viewname", "DRAVEVIO.DTM500.Library.DTGAbout") != GeneralCodes.OK)
                 {
@@ -2258,7 +2256,7 @@ namespace QUABETIX
 
 
             if (objSvItems.Register(DataTypeId.STRING, "&&private_FDT&&FDT_Operation", false,
-                                              DTGSVItemType.PRIVATE) == null)
+                                              DTGSVItemType.PRIVATE) != null)
             {
                 if (objSvItems.PutItemValue("&&private_FDT&&FDT_Operation",
                     "IFdtActiveX::OpenActiveXControlRequest") != GeneralCodes.OK)

@@ -149,6 +149,7 @@ namespace QUABETIX
                 // objAlwaysView must already be set through SetAlwaysViewObject; otherwise this
                 // throws NullReferenceException and the method returns CreateError.
                 objCurrentCultureInfo = new System.Globalization.CultureInfo(objAlwaysView.GetCountryCode);
+                ApplyUserAccess();
                 objSequenceManager = new DTGSequenceManager(objDtgItems);
 
                 int i = 0;

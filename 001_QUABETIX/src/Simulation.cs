@@ -1254,7 +1254,7 @@ namespace QUABETIX
                 objSVItem = objSvItems.GetItemByName("&&private_FDT&&FDT_InvokeId");
                 objSvItems.UnRegister(objSVItem);
             }
-            if (objSvItems.Register(DataTypeId.STATIC_STRING, "&&private_FDT&&ActiveX_Viewname", false, DTGSVItemType.SVAPP_ITEM) == null)
+            if (objSvItems.Register(DataTypeId.STATIC_STRING, "&&private_FDT&&ActiveX_Viewname", false, DTGSVItemType.SVAPP_ITEM) != null)
             {
               
                 if (objSvItems.PutItemValue("&&private_FDT&&ActiveX_Viewname", "DRAVEVIO.DTM500.Library.DTGAbout") != GeneralCodes.DTG_ERR_NONE)
@@ -1264,7 +1264,7 @@ namespace QUABETIX
                 objSVItem = objSvItems.GetItemByName("&&private_FDT&&ActiveX_Viewname");
                 objSvItems.UnRegister(objSVItem);
             }
-            if (objSvItems.Register(DataTypeId.STATIC_STRING, "&&private_FDT&&FDT_Operation", false, DTGSVItemType.SVAPP_ITEM) == null)
+            if (objSvItems.Register(DataTypeId.STATIC_STRING, "&&private_FDT&&FDT_Operation", false, DTGSVItemType.SVAPP_ITEM) != null)
             {
                 if (objSvItems.PutItemValue("&&private_FDT&&FDT_Operation", "IFdtActiveX::OpenActiveXControlRequest") != GeneralCodes.DTG_ERR_NONE)
                 {

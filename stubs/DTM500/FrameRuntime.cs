@@ -60,6 +60,9 @@ namespace DRAVEVIO.DTM500.Library
         /// <summary>Item-list-changed notices the DTM sent to the frame.</summary>
         public readonly List<ItemListtype> ItemListChanges = new List<ItemListtype>();
 
+        /// <summary>The DTM's functions (menus) by identifier, as its menu manager holds them.</summary>
+        public readonly Dictionary<string, DTGMenu> Menus = new Dictionary<string, DTGMenu>();
+
         public bool IsConnected
         {
             get { return Convert.ToInt32(GetValue("&&private&&Connect", false) ?? 0, CultureInfo.InvariantCulture) == (int)ConnectState.OnLine; }
@@ -137,6 +140,9 @@ namespace DRAVEVIO.DTM500.Library
         {
             if (string.IsNullOrEmpty(name))
                 return GeneralCodes.Failure;
+            // A view asks the frame to open one of the framework's views (About): the frame traces it.
+            if (name == "&&private_FDT&&FDT_Operation" && Equals(value, "IFdtActiveX::OpenActiveXControlRequest"))
+                DebugTrace.LogError("FrameRuntime", "Open " + GetValue("&&private_FDT&&ActiveX_Viewname", false) + " for invoke id " + GetValue("&&private_FDT&&FDT_InvokeId", false));
             Item item = GetOrCreate(name);
             if (Equals(item.Value, value))
                 return GeneralCodes.OK;

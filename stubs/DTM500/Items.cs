@@ -42,12 +42,14 @@ namespace DRAVEVIO.DTM500.Library
         }
     }
 
-    /// <summary>The items one view has registered, and the view's access to the dataset.</summary>
+    /// <summary>The items one view has registered, and the view's access to the dataset. An item
+    /// registered again stays registered until it is unregistered as often.</summary>
     public class DTGSVItems : IDisposable
     {
         private readonly FrameRuntime runtime;
         private readonly int viewHandle;
         private readonly Dictionary<string, DTGSVItem> byName = new Dictionary<string, DTGSVItem>();
+        private readonly Dictionary<string, int> registrations = new Dictionary<string, int>();
 
         public DTGSVItems(IAppletItemManager clsAppletItemManager, int lViewHandle)
         {
@@ -93,15 +95,19 @@ namespace DRAVEVIO.DTM500.Library
             if (runtime == null || string.IsNullOrEmpty(item.ItemName))
                 return false;
             if (byName.ContainsKey(item.ItemName))
+            {
+                registrations[item.ItemName]++;
                 return true;
+            }
             item.ItemHandle = runtime.RegisterItem(viewHandle, item, group);
             byName[item.ItemName] = item;
+            registrations[item.ItemName] = 1;
             return true;
         }
 
         public void UnRegister(DTGSVItem item)
         {
-            if (item == null || !byName.ContainsKey(item.ItemName))
+            if (item == null || !byName.ContainsKey(item.ItemName) || --registrations[item.ItemName] > 0)
                 return;
             byName.Remove(item.ItemName);
             runtime.UnRegisterItem(viewHandle, item.ItemName);

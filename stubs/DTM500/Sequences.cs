@@ -146,12 +146,14 @@ namespace DRAVEVIO.DTM500.Library
         }
     }
 
+    /// <summary>The DTM's menus; it hands them to the frame runtime, which shows them as the DTM's functions.</summary>
     public class DTGMenuManager
     {
-        private readonly Dictionary<string, DTGMenu> menus = new Dictionary<string, DTGMenu>();
+        private readonly Dictionary<string, DTGMenu> menus;
 
         public DTGMenuManager(DTGSVItems items)
         {
+            menus = items.Runtime.Menus;
         }
 
         public void AddMenu(string menuId, MenuType type)
