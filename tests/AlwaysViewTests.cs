@@ -146,6 +146,11 @@ namespace QUABETIX.Tests
             string enumeration = host.Device.Enumerations["HartDiagnosis"];
             Assert.Equal(DTGHelper.FncStringValFromEnmString(ref enumeration, 2), info[1].name);
 
+            // Asked again with the same bits, the answer is the same.
+            Assert.True(((IDTMStartAlwaysCallback)host.Always).GetOnlineDeviceStatus(ref status, ref info));
+            Assert.Equal(DeviceStatusFlag.DeviceStatusError, status);
+            Assert.Equal(2, Array.FindAll(info, i => i.name != null).Length);
+
             host.Frame.PutValue("hartDiag", new[] { 0, 0, 0, 0 });
             Assert.True(((IDTMStartAlwaysCallback)host.Always).GetOnlineDeviceStatus(ref status, ref info));
             Assert.Equal(DeviceStatusFlag.DeviceStatusOk, status);
@@ -161,9 +166,11 @@ namespace QUABETIX.Tests
             StatusInformation[] info = null;
             Assert.True(callback.CompareOnlineDiagnosisDataset(ref compare, ref info));
             host.Frame.PutValue("FilterTime", host.Number("FilterTime") + 1);
+            host.Frame.PutValue("Relay_Polarity_1", 1.0);
             Assert.True(callback.CompareOnlineDiagnosisDataset(ref compare, ref info));
             Assert.Equal(DatasetComparisonStatusFlag.DOWNLOAD_NEEDED, compare);
             Assert.Contains(info, i => i.name == "FilterTime");
+            Assert.Contains(info, i => i.name == "Relay_Polarity_1");
             // The DTM still follows the items it compared.
             host.Frame.PutValue("Probe_Type", 3.0);
             Assert.Equal(3.0, host.Number("Probe_Type_Identify"));
@@ -171,10 +178,16 @@ namespace QUABETIX.Tests
             DatasetItem[] dataset = null;
             Assert.True(callback.FetchDatasetforDiagnosisComparison(ref dataset));
             Assert.Contains(dataset, d => d.Parameter == "FilterTime");
+            Assert.Single(dataset, d => d.Parameter == "Relay_Polarity_0");
+            Assert.Single(dataset, d => d.Parameter == "Relay_Polarity_1");
 
             Assert.True(callback.FetchDatasetforSingleDataAccess(ref dataset, SingleDataAccessType.MenuFetch));
             Assert.Equal("MainBoardVersionString", dataset[0].Parameter);
             Assert.Equal("SoftwareVersionString", dataset[1].Parameter);
+            // A fetched item the DTM held before tells the frame when it changes.
+            int notices = host.Frame.ItemListChanges.Count;
+            host.Frame.PutValue("Oxygen_Range_High", 21.5);
+            Assert.Equal(notices + 1, host.Frame.ItemListChanges.Count);
 
             Assert.True(callback.VerifyDataset());
             host.Frame.PutValue("CalibrationOffset", 500.0);

@@ -251,6 +251,23 @@ namespace QUABETIX.Tests
         [Fact]
         public void ApplyOkCancelAndTheSavePromptOnClose()
         {
+            // Untouched, Apply downloads nothing and leaves the view open; closing asks nothing.
+            Open();
+            Button(3);
+            Assert.DoesNotContain("Parameterize_DownLoad", host.Device.Sequences);
+            Assert.False(Closed);
+            ((IDtmActiveXControl)view).PrepareToRelease();
+            Assert.Empty(Dlg.Shown);
+            closed.Clear();
+
+            // OK, then Cancel in its prompt: nothing is downloaded and the view stays open.
+            Open();
+            EditFilterTime("16");
+            Dlg.Answer = (text, buttons) => buttons == MessageBoxButtons.YesNoCancel ? DialogResult.Cancel : DialogResult.Yes;
+            Button(1);
+            Assert.Equal(10.0, host.Device.Values["FilterTime"]);
+            Assert.False(Closed);
+
             // Apply downloads the edit to the connected device and leaves the view open.
             Open();
             EditFilterTime("17");

@@ -1686,7 +1686,8 @@ namespace QUABETIX
         /// <summary>
         /// Routes Apply, OK and close according to the edit state of the pages. Invalid data
         /// (ERROR) offers to discard and close. DIRTY depends on the caller. MBPDUERR closes except
-        /// on Apply. Any other state, such as unchanged data, closes right away without saving.
+        /// on Apply. Any other state, such as unchanged data, closes right away without saving,
+        /// again except on Apply.
         /// </summary>
         private void SaveChanges(Enum_Caller caller, string sequanceName)
         {
@@ -1771,11 +1772,14 @@ namespace QUABETIX
                              this.objSvItems.CloseActivex(strInvokeID);
                          }
                     break;
-                // Clean or unknown states need nothing saved, so the view closes at once. Calling
-                // this from Apply with no changes therefore also closes the view.
+                // Clean or unknown states need nothing saved, so the view closes at once, except
+                // on Apply, which keeps it open as above.
                 default :
-                         this.blnDontSave = true;
+                         if (caller != Enum_Caller.Apply)
+                         {
+                            this.blnDontSave = true;
                             this.objSvItems.CloseActivex(strInvokeID);
+                         }
                             break ;
             }
 
@@ -1787,7 +1791,7 @@ namespace QUABETIX
         /// saves to the database and then starts the sequence locally; No with dataset 2 still
         /// requests the sequence from the frame. Offline with communication set up: Yes requests
         /// the sequence. Callers other than OK and CloseGUI see no prompt; the result stays None,
-        /// which is treated like No.
+        /// which is treated like No. Cancel in the connected prompt requests nothing.
         /// </summary>
         private void ConditionalClose(Enum_Caller caller, string sequanceName)
         {
@@ -1859,7 +1863,7 @@ namespace QUABETIX
 
                     }
                 }
-                else
+                else if (dlgResult != DialogResult.Cancel)
                 {
                     if (dblDataSet == 2d)
                     {

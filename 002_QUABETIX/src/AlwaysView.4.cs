@@ -1295,22 +1295,22 @@ namespace QUABETIX
 				DebugTrace.LogError(strComponentName,"Inside CompareOnlineDiagnosisDataset Checking for Relay_Assg_Diag_FunctionCheck_0");
 /*eventouts_setup*/
 
-					if(objSVItems.Register(DataTypeId.DTG_UINT32,"Relay_Polarity_0",false,DTGSVItemType.DTG_LSV)!= null)
+					if(objSVItems.Register(DataTypeId.DTG_UINT32,"Relay_Polarity_1",false,DTGSVItemType.DTG_LSV)!= null)
 					{
-						dOnlineVal = Convert.ToDouble(objSVItems.GetItemCurrentValue("Relay_Polarity_0"),objCurrentCultureInfo.NumberFormat);
-						dOfflineVal = Convert.ToDouble(objSVItems.GetItemCurrentValue("Relay_Polarity_0",true),objCurrentCultureInfo.NumberFormat);
+						dOnlineVal = Convert.ToDouble(objSVItems.GetItemCurrentValue("Relay_Polarity_1"),objCurrentCultureInfo.NumberFormat);
+						dOfflineVal = Convert.ToDouble(objSVItems.GetItemCurrentValue("Relay_Polarity_1",true),objCurrentCultureInfo.NumberFormat);
 				
 						if(dOfflineVal != dOnlineVal && dOfflineVal != double.NaN && dOnlineVal != double.NaN)
 						{
 							returnvalue = returnvalue && false;
 							StatusInfo[intstatus].description="values mismatch for In Scale in 'Parameterize-> Relays'";
-							StatusInfo[intstatus].name="Relay_Polarity_0";
+							StatusInfo[intstatus].name="Relay_Polarity_1";
 							StatusInfo[intstatus].index=intstatus;
 							intstatus++;
 						}
-						objSVItems.UnRegister(objSVItems.GetItemByName("Relay_Polarity_0"));
+						objSVItems.UnRegister(objSVItems.GetItemByName("Relay_Polarity_1"));
 					}
-				DebugTrace.LogError(strComponentName,"Inside CompareOnlineDiagnosisDataset Checking for Relay_Polarity_0");
+				DebugTrace.LogError(strComponentName,"Inside CompareOnlineDiagnosisDataset Checking for Relay_Polarity_1");
 
 					if(objSVItems.Register(DataTypeId.DTG_UINT32,"Relay_Assg_Proc_Alrm1_1",false,DTGSVItemType.DTG_LSV)!= null)
 					{

@@ -1177,21 +1177,21 @@ namespace QUABETIX
                     bRetValue = false && bRetValue;
                 }
                 DebugTrace.LogError(strComponentName, "Start Of Relay_Assg_Diag_FunctionCheck_0-- Tarquin" + bRetValue.ToString());
-                if (objSVItems.Register(DataTypeId.Integer, "Relay_Polarity_0", false, DTGSVItemType.DTGC_Const) != null)
+                if (objSVItems.Register(DataTypeId.Integer, "Relay_Polarity_1", false, DTGSVItemType.DTGC_Const) != null)
                 {
-                    strValue = Convert.ToString(objSVItems.GetItemCurrentValue("Relay_Polarity_0"), objCurrentCultureInfo.NumberFormat);
+                    strValue = Convert.ToString(objSVItems.GetItemCurrentValue("Relay_Polarity_1"), objCurrentCultureInfo.NumberFormat);
 
-                    Dataset[iCount].Parameter = "Relay_Polarity_0";
+                    Dataset[iCount].Parameter = "Relay_Polarity_1";
                     Dataset[iCount].Value = strValue;
 
-                    objSVItems.UnRegister(objSVItems.GetItemByName("Relay_Polarity_0"));
+                    objSVItems.UnRegister(objSVItems.GetItemByName("Relay_Polarity_1"));
                     iCount++;
                 }
                 else
                 {
                     bRetValue = false && bRetValue;
                 }
-                DebugTrace.LogError(strComponentName, "Start Of Relay_Polarity_0-- Tarquin" + bRetValue.ToString());
+                DebugTrace.LogError(strComponentName, "Start Of Relay_Polarity_1-- Tarquin" + bRetValue.ToString());
                 // Assignment flags with suffix _1, in the same twelve-entry order as the _0 group.
                 if (objSVItems.Register(DataTypeId.Integer, "Relay_Assg_Proc_Alrm1_1", false, DTGSVItemType.DTGC_Const) != null)
                 {

@@ -68,15 +68,11 @@ namespace QUABETIX
                      // host: bytes {0x01, 0x00, 0x00, 0x80} give 0x80000001, which raises bits 0
                      // and 31.
                      lngDiag =BitConverter.ToUInt32(bytDiagbytes,0);
-                    // The alarm list is rebuilt only when the word differs from the last one seen;
-                    // if it is unchanged, StatusInfo stays a fresh, empty array and blnnodiag
-                    // stays true, so a repeated nonzero word reports DeviceStatusOk.
-                    if (lngDiagValue != lngDiag)
+                    // The alarm list is rebuilt on every call, so a repeated word gives the same
+                    // entries; the word is kept as the last one seen.
                     {
                         //Diagnosis errors
                         strEnum = DtgItems.FncEnumFromDdm2String("HartDiagnosis");
-                        // Storing the word before decoding means a later call with the same bits
-                        // skips the loop, even if this call leaves the loop through an exception.
                         lngDiagValue = (long)lngDiag;
                         ulErrValue = 1;
 

@@ -120,11 +120,11 @@ namespace DRAVEVIO.DTM500.Library
             return item.Handle;
         }
 
-        internal void UnRegisterItem(int viewHandle, string name)
+        internal void UnRegisterItem(int viewHandle, DTGSVItem svItem)
         {
             Item item;
-            if (name != null && items.TryGetValue(name, out item))
-                item.Registrations.RemoveAll(r => r.ViewHandle == viewHandle);
+            if (items.TryGetValue(svItem.ItemName, out item))
+                item.Registrations.RemoveAll(r => r.ViewHandle == viewHandle && r.Item == svItem);
         }
 
         public object GetValue(string name, bool shadow)
@@ -146,6 +146,9 @@ namespace DRAVEVIO.DTM500.Library
             Item item = GetOrCreate(name);
             if (Equals(item.Value, value))
                 return GeneralCodes.OK;
+            // An item's first value is its starting point, not an edit (the DTM's derived items).
+            if (item.Value == null && item.Committed == null)
+                item.Committed = value;
             item.Value = value;
             Notify(item);
             return GeneralCodes.OK;

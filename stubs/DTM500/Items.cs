@@ -32,6 +32,9 @@ namespace DRAVEVIO.DTM500.Library
 
         public bool Shadow { get; private set; }
 
+        /// <summary>The user value the item was registered with; its change notices carry it.</summary>
+        internal int Group { get; set; }
+
         public event EventHandler<ValueChangedEventArgs> ValueChanged;
 
         internal void RaiseValueChanged(object value)
@@ -43,13 +46,15 @@ namespace DRAVEVIO.DTM500.Library
     }
 
     /// <summary>The items one view has registered, and the view's access to the dataset. An item
-    /// registered again stays registered until it is unregistered as often.</summary>
+    /// registered again stays registered until it is unregistered as often; registered again with
+    /// another shadow setting or user value, that registration is the one its name gives until it
+    /// is unregistered, and it gets change notices of its own.</summary>
     public class DTGSVItems : IDisposable
     {
         private readonly FrameRuntime runtime;
         private readonly int viewHandle;
-        private readonly Dictionary<string, DTGSVItem> byName = new Dictionary<string, DTGSVItem>();
-        private readonly Dictionary<string, int> registrations = new Dictionary<string, int>();
+        /// <summary>Each name's registrations, the latest last; one held again is listed again.</summary>
+        private readonly Dictionary<string, List<DTGSVItem>> byName = new Dictionary<string, List<DTGSVItem>>();
 
         public DTGSVItems(IAppletItemManager clsAppletItemManager, int lViewHandle)
         {
@@ -82,7 +87,7 @@ namespace DRAVEVIO.DTM500.Library
         {
             DTGSVItem item = new DTGSVItem(itemName, type, 0, shadow);
             item.ItemType = itemType;
-            return Attach(item, group) ? byName[itemName] : null;
+            return Attach(item, group) ? GetItemByName(itemName) : null;
         }
 
         public bool Register(DTGSVItem item)
@@ -94,36 +99,47 @@ namespace DRAVEVIO.DTM500.Library
         {
             if (runtime == null || string.IsNullOrEmpty(item.ItemName))
                 return false;
-            if (byName.ContainsKey(item.ItemName))
+            List<DTGSVItem> held;
+            if (!byName.TryGetValue(item.ItemName, out held))
+                byName[item.ItemName] = held = new List<DTGSVItem>();
+            DTGSVItem latest = GetItemByName(item.ItemName);
+            if (latest != null && latest.Shadow == item.Shadow && latest.Group == group)
             {
-                registrations[item.ItemName]++;
+                held.Add(latest);
                 return true;
             }
+            item.Group = group;
             item.ItemHandle = runtime.RegisterItem(viewHandle, item, group);
-            byName[item.ItemName] = item;
-            registrations[item.ItemName] = 1;
+            held.Add(item);
             return true;
         }
 
         public void UnRegister(DTGSVItem item)
         {
-            if (item == null || !byName.ContainsKey(item.ItemName) || --registrations[item.ItemName] > 0)
+            List<DTGSVItem> held;
+            if (item == null || !byName.TryGetValue(item.ItemName, out held))
                 return;
-            byName.Remove(item.ItemName);
-            runtime.UnRegisterItem(viewHandle, item.ItemName);
+            // The caller's registration, or else the one the name gives.
+            int at = held.LastIndexOf(item) >= 0 ? held.LastIndexOf(item) : held.Count - 1;
+            DTGSVItem removed = held[at];
+            held.RemoveAt(at);
+            if (!held.Contains(removed))
+                runtime.UnRegisterItem(viewHandle, removed);
+            if (held.Count == 0)
+                byName.Remove(item.ItemName);
         }
 
         public DTGSVItem GetItemByName(string itemName)
         {
-            DTGSVItem item;
-            return itemName != null && byName.TryGetValue(itemName, out item) ? item : null;
+            List<DTGSVItem> held;
+            return itemName != null && byName.TryGetValue(itemName, out held) && held.Count > 0 ? held[held.Count - 1] : null;
         }
 
         public DTGSVItem GetItemByHandle(int handle)
         {
-            foreach (DTGSVItem item in byName.Values)
-                if (item.ItemHandle == handle)
-                    return item;
+            foreach (List<DTGSVItem> held in byName.Values)
+                if (held.Count > 0 && held[0].ItemHandle == handle)
+                    return held[held.Count - 1];
             return null;
         }
 
@@ -221,8 +237,9 @@ namespace DRAVEVIO.DTM500.Library
 
         public void Dispose()
         {
-            foreach (string name in new List<string>(byName.Keys))
-                runtime.UnRegisterItem(viewHandle, name);
+            foreach (List<DTGSVItem> held in byName.Values)
+                foreach (DTGSVItem item in held)
+                    runtime.UnRegisterItem(viewHandle, item);
             byName.Clear();
         }
     }
