@@ -25,7 +25,6 @@ namespace DRAVEVIO.DTM500.Library
         private class Registration
         {
             public int ViewHandle;
-            public int Group;
             public DTGSVItem Item;
         }
 
@@ -113,10 +112,10 @@ namespace DRAVEVIO.DTM500.Library
 
         // ---- dataset --------------------------------------------------------------------------
 
-        internal int RegisterItem(int viewHandle, DTGSVItem svItem, int group)
+        internal int RegisterItem(int viewHandle, DTGSVItem svItem)
         {
             Item item = GetOrCreate(svItem.ItemName);
-            item.Registrations.Add(new Registration { ViewHandle = viewHandle, Group = group, Item = svItem });
+            item.Registrations.Add(new Registration { ViewHandle = viewHandle, Item = svItem });
             return item.Handle;
         }
 
@@ -171,7 +170,7 @@ namespace DRAVEVIO.DTM500.Library
                 try
                 {
                     if (views.TryGetValue(registration.ViewHandle, out view))
-                        view.NotifyChanged(item.Handle, false, 0, registration.Group);
+                        view.NotifyChanged(item.Handle, false, 0, registration.Item.Group);
                     registration.Item.RaiseValueChanged(item.Value);
                 }
                 catch (Exception ex)

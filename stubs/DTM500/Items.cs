@@ -109,7 +109,7 @@ namespace DRAVEVIO.DTM500.Library
                 return true;
             }
             item.Group = group;
-            item.ItemHandle = runtime.RegisterItem(viewHandle, item, group);
+            item.ItemHandle = runtime.RegisterItem(viewHandle, item);
             held.Add(item);
             return true;
         }
@@ -120,7 +120,9 @@ namespace DRAVEVIO.DTM500.Library
             if (item == null || !byName.TryGetValue(item.ItemName, out held))
                 return;
             // The caller's registration, or else the one the name gives.
-            int at = held.LastIndexOf(item) >= 0 ? held.LastIndexOf(item) : held.Count - 1;
+            int at = held.LastIndexOf(item);
+            if (at < 0)
+                at = held.Count - 1;
             DTGSVItem removed = held[at];
             held.RemoveAt(at);
             if (!held.Contains(removed))
