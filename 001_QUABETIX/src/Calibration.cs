@@ -334,14 +334,15 @@ namespace QUABETIX
                         break;
 
                     case "Cal_Status":
-                        // intTempValue is a shared field; the deferred BeginInvoke lambda reads it
-                        // when it runs, so a later Cal_Error notification can overwrite it before
-                        // EnableControls executes.
+                        // intTempValue is a shared field; the status is copied to a local before the
+                        // deferred BeginInvoke, so a later Cal_Error notification cannot change what
+                        // EnableControls receives.
                         intTempValue = Convert.ToInt32(objSvItems.GetItemCurrentValue("Cal_Status"), objCurrentCultureInfo.NumberFormat);
+                        int intStatusValue = intTempValue;
                         if (InvokeRequired)
-                            BeginInvoke(new MethodInvoker(() => EnableControls(intTempValue)));
+                            BeginInvoke(new MethodInvoker(() => EnableControls(intStatusValue)));
                         else
-                            EnableControls(intTempValue);
+                            EnableControls(intStatusValue);
                         break;
 
                     case "Cal_Error":
@@ -653,9 +654,9 @@ namespace QUABETIX
                     calibrate1.BringToFront();
                 }
 
-                // This assumes the tree has at least one root node; with an empty tree the index
-                // throws and the NullReferenceException handler does not catch that.
-                UpdateNodes(radTreeView1.Nodes[0].Nodes, ResourceID);
+                // The nodes are updated only when the tree has at least one root node.
+                if (radTreeView1.Nodes.Count > 0)
+                    UpdateNodes(radTreeView1.Nodes[0].Nodes, ResourceID);
 
                 if (radTreeView1.Nodes.Count > 0)
                     radTreeView1.Nodes[0].Font = new Font(this.Font, FontStyle.Bold);
@@ -866,6 +867,11 @@ namespace QUABETIX
                 if (dtgCtrlItemHandler1 != null)
                 {
                     dtgCtrlItemHandler1.UnRegister();
+                }
+
+                if (objAlwaysView != null)
+                {
+                    objAlwaysView.OnCultureChanged -= new EventHandler<CustomEventArgs>(objAlwaysView_OnCultureChanged);
                 }
 
                 // Remove the references to various fdt objects and set the variable as null
