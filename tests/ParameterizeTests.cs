@@ -28,9 +28,9 @@ namespace QUABETIX.Tests
                 form.Dispose();
         }
 
-        private void Open()
+        private void Open(SV4USER user = SV4USER.ENGINEER)
         {
-            host = new DtmHost();
+            host = new DtmHost(user: user);
             Dlg.Shown.Clear();
             host.Frame.CloseRequested += id => closed.Add(id);
             view = new Parameterize();
@@ -344,6 +344,10 @@ namespace QUABETIX.Tests
         [Fact]
         public void ResetToFactorySettingsRunsOnTheDevice()
         {
+            Open(SV4USER.OPERATOR);
+            ClickNode("PARM_DEVICESETUP");
+            Assert.False(SetupPart<Button>("btnResetFactorySettings").Enabled);
+
             Open();
             ClickNode("PARM_DEVICESETUP");
             SetupPart<Button>("btnResetFactorySettings").PerformClick();

@@ -258,9 +258,12 @@ namespace QUABETIX
             {
                 btnResetFactorySettings.Enabled = false;
             }
-            // This runs last, so the lock state decides the reset button in the end: it is enabled
-            // exactly when the page is not locked, whatever the connection value set above.
-            IsFDTLocked(blnFDTLocked);
+            // While the page is locked, the reset button stays disabled whatever the connection
+            // value set above.
+            if (blnFDTLocked)
+            {
+                btnResetFactorySettings.Enabled = false;
+            }
         }
 
         /// <summary>
@@ -278,8 +281,11 @@ namespace QUABETIX
             {
                 btnResetFactorySettings.Enabled = true;
             }
-            // This runs last, so the lock state overrides the user level result above.
-            IsFDTLocked(blnFDTLocked);
+            // This runs last, so a locked page disables the button whatever the user level result above.
+            if (blnFDTLocked)
+            {
+                btnResetFactorySettings.Enabled = false;
+            }
         }
 
         /// <summary>
