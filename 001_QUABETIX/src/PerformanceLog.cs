@@ -396,12 +396,11 @@ namespace QUABETIX
                 {
                     case Sequence.SEQ_READY:
                         // A READY that follows an ACTIVE means the read has finished, so Adjust is
-                        // started once and both flags are cleared again before returning.
+                        // started once and the read flag is cleared again before returning.
                         if (blnReadActivePerformanceLog1to10 == true && blnDoAdjustPerformanceLog1to10 == false)
                         {
-                            // The adjust flag is set only around the Adjust call, so the
-                            // FillListView branch below runs only if READY is raised again while
-                            // Adjust is still running.
+                            // The adjust flag stays set while Adjust runs, so the FillListView
+                            // branch below runs when READY is raised after Adjust completes.
                             blnDoAdjustPerformanceLog1to10 = true;
                             // Adjust is called on objCurrentSequence, the sequence last picked in
                             // NotifyChanged, not on the sender of this event.
@@ -409,17 +408,19 @@ namespace QUABETIX
                             if (code != GeneralCodes.SeOK)
                             {
                                 DebugTrace.LogError(strCOMPONENT_NAME, "Failed to start Adjust for Upload. reason :" + code.ToString());
+                                blnDoAdjustPerformanceLog1to10 = false;
                             }
                             else
                             {
                                 DebugTrace.LogError(strCOMPONENT_NAME, "Started Adjust for Upload Sequence");
                             }
-                            blnDoAdjustPerformanceLog1to10 = false;
                             blnReadActivePerformanceLog1to10 = false;
                         }
                         else if (blnDoAdjustPerformanceLog1to10 == true)
                         {
                             FillListView();
+                            blnDoAdjustPerformanceLog1to10 = false;
+                            blnReadActivePerformanceLog1to10 = false;
                         }
                         break;
                     case Sequence.SEQ_ACTIVE:
