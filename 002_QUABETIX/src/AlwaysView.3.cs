@@ -231,15 +231,20 @@ namespace QUABETIX
         /// </summary>
         private void seqEasySetupUpload_SequenceStateChanged(object sender, SequenceStateEventArgs e)
         {
-            // Unlike the other uploads, this one has no read flag. Adjust is started on every
-            // NotStarted unless an Adjust start is already in progress.
+            // Like the other uploads, Adjust is started on NotStarted only after a read, and only
+            // when no Adjust start is already in progress.
             try
             {
                 switch (e.SeqState)
                 {
+                    case Sequence.Reading:
+                        {
+                            blnReadActiveEasySetupUpload = true;
+                            break;
+                        }
                     case Sequence.NotStarted:
                         {
-                            if (!blnDoAdjustEasySetupUpload)
+                            if (blnReadActiveEasySetupUpload && !blnDoAdjustEasySetupUpload)
                             {
                                 blnDoAdjustEasySetupUpload = true;
                                 GeneralCodes errCode = objCurrentSequence.Adjust();
@@ -252,6 +257,7 @@ namespace QUABETIX
                                     DebugTrace.LogError(strComponentName, "Started Adjust for Upload Sequence");
                                 }
                                 blnDoAdjustEasySetupUpload = false;
+                                blnReadActiveEasySetupUpload = false;
 
 
                             }

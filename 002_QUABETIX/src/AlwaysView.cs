@@ -39,6 +39,7 @@ namespace QUABETIX
         private bool blnReadActiveParameterizeUpload = false;
         private bool blnReadActiveIdentifyUpload = false;
         private bool blnReadActiveCalibrationUpload = false;
+        private bool blnReadActiveEasySetupUpload = false;
         private bool blnAdjustActiveParameterizeUpload = false;
         private bool blnAdjustActiveEasySetupUpload = false;
         private bool blnAdjustActiveCalibrationUpload = false;
