@@ -1847,7 +1847,7 @@ namespace QUABETIX
                         break;
 
                     case "SlowRecoveryDiagnosticEnable":
-                        dsStatus = SingleDataAccessCheckValidity(DataTypeId.DT_FLOAT, strDetails, index);
+                        dsStatus = SingleDataAccessCheckValidity(DataTypeId.DT_INTEGER_UNSIGNED_1, strDetails, index);
                         if (dsStatus == false)
                         {
                             blnretval = blnretval && dsStatus;
@@ -1857,7 +1857,7 @@ namespace QUABETIX
                         break;
 
                     case "SlowResponseDiagnosticEnable":
-                        dsStatus = SingleDataAccessCheckValidity(DataTypeId.DT_FLOAT, strDetails, index);
+                        dsStatus = SingleDataAccessCheckValidity(DataTypeId.DT_INTEGER_UNSIGNED_1, strDetails, index);
                         if (dsStatus == false)
                         {
                             blnretval = blnretval && dsStatus;
