@@ -114,6 +114,10 @@ namespace QUABETIX.Tests
 
             host.Frame.PutValue("DateOfManufacture", (double)Seconds(new DateTime(2024, 12, 31)));
             Assert.Equal("2024-12-31", host.Value("ManufacturedDate"));
+
+            host.Frame.PutValue("&&private&&CountryCode", 1031.0);
+            host.Frame.PutValue("DateFormat", 0.0);
+            Assert.Equal("03-02-2027 4:5:6", host.Value("NextCalTime_Display"));
         }
 
         [Fact]

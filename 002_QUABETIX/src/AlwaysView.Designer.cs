@@ -391,7 +391,7 @@ namespace QUABETIX
                         resultantDate = Constants.START_DATE.AddSeconds(Convert.ToDouble(dblOption_Value, objCurrentCultureInfo.NumberFormat));
                         resultantNextCalTemeDate = Constants.START_DATE.AddSeconds(Convert.ToDouble(dblOption_Values, objCurrentCultureInfo));
                         tempDate = resultantDate.ToString();
-                        nextCalTemeDate = resultantNextCalTemeDate.ToString();
+                        nextCalTemeDate = resultantNextCalTemeDate.ToString(objCurrentCultureInfo);
                         tempDate = tempDate.Split(' ')[0];
                         DateTime TempDate = System.Convert.ToDateTime(tempDate, objCurrentCultureInfo.NumberFormat);
                         DateTime NextCalTime = System.Convert.ToDateTime(nextCalTemeDate, objCurrentCultureInfo);
