@@ -890,9 +890,9 @@ namespace QUABETIX
         public const string SVD_RELAY_ASSG_SOLENOID2_VALUE_0 = "Relay_Assg_SoleNoid2_Value_0";
 
         /// <summary>
-        /// String constant for the variable Relay_Polarity_0.
+        /// String constant for the variable Relay_Polarity_1.
         /// </summary>
-        public const string SVD_RELAY_POLARITY_1 = "Relay_Polarity_0";
+        public const string SVD_RELAY_POLARITY_1 = "Relay_Polarity_1";
 
         /// <summary>
         /// String constant for the variable Relay_Assg_Proc_Alrm1_1.
