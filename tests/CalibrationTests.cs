@@ -33,9 +33,9 @@ namespace QUABETIX.Tests
         }
 
         /// <summary>Starts the DTM (fresh, as in a new frame process) and opens Calibration in a window.</summary>
-        private static Opened Open(bool online = true, Action<DeviceStandIn> seed = null)
+        private static Opened Open(bool online = true, Action<DeviceStandIn> seed = null, SV4USER user = SV4USER.ENGINEER)
         {
-            Opened opened = new Opened { Host = new DtmHost(online, SV4USER.ENGINEER, seed), View = new Calibration() };
+            Opened opened = new Opened { Host = new DtmHost(online, user, seed), View = new Calibration() };
             opened.InvokeId = Guid.NewGuid().ToString();
             opened.Window = opened.Host.Open(opened.View, opened.InvokeId);
             opened.Host.Frame.CloseRequested += id => opened.CloseRequest = id;
@@ -206,6 +206,10 @@ namespace QUABETIX.Tests
             Assert.Equal(90, opened.Device("TestGasDelayTime"));
             Assert.Equal((int)(new DateTime(2024, 3, 15, 8, 30, 0) - Constants.START_DATE).TotalSeconds, opened.Device("NextCalTime"));
             opened.Window.Close();
+
+            Opened byOperator = Open(user: SV4USER.OPERATOR);
+            Assert.Equal(new[] { false, false }, new[] { byOperator.PageControl<Button>("btnFromDevice").Enabled, byOperator.PageControl<Button>("btnToDevice").Enabled });
+            byOperator.Window.Close();
         }
 
         [Fact]
