@@ -2032,6 +2032,8 @@ namespace QUABETIX
                     return;
                 if (this.dtgCtrlItemHandler1 != null)
                     this.dtgCtrlItemHandler1.UnRegister();
+                if (this.objAlwaysView != null)
+                    this.objAlwaysView.OnCultureChanged -= new EventHandler<CustomEventArgs>(objAlwaysView_OnCultureChanged);
                 this.objFDTManagerRef = null;
                 this.objAlwaysView = null;
                 this.dtgCtrlItemHandler1 = null;

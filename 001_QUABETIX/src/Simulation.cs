@@ -851,6 +851,10 @@ namespace QUABETIX
                 {
                     dtgCtrlItemHandler1.UnRegister();
                 }
+                if (objAlwaysView != null)
+                {
+                    objAlwaysView.OnCultureChanged -= new EventHandler<CustomEventArgs>(objAlwaysView_OnCultureChanged);
+                }
                 objFDTManagerRef = null;
                 objAlwaysView = null;
                 dtgCtrlItemHandler1 = null;
