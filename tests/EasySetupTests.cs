@@ -6,7 +6,7 @@ using Xunit;
 
 namespace QUABETIX.Tests
 {
-    /// <summary>EasySetup_Display (views.md §4) and EasySetup_Device (§5), each opened as the example frame opens it.</summary>
+    /// <summary>EasySetup_Display and EasySetup_Device, each opened as the example frame opens it.</summary>
     public class EasySetupTests
     {
         private static T Open<T>(DtmHost host) where T : UserControl, new()
