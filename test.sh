@@ -2,7 +2,7 @@
 # Builds everything (net48, dotnet SDK) and runs all tests under Mono inside a virtual display.
 set -euo pipefail
 cd "$(dirname "$0")"
-dotnet build 003_DriverCleanUp/DriverCleanUp.csproj -nologo -v q
+dotnet build DriverCleanUp/DriverCleanUp.csproj -nologo -v q
 dotnet build example/Frame.csproj -nologo -v q
 dotnet build tests/Tests.csproj -nologo -v q
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)

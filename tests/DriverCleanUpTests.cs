@@ -4,7 +4,7 @@ using System.IO;
 using Xunit;
 
 namespace QUABETIX.Tests {
-    // Runs the uninstall helper (003_DriverCleanUp) as a user would: "mono DriverCleanUp.exe" with a
+    // Runs the uninstall helper (DriverCleanUp) as a user would: "mono DriverCleanUp.exe" with a
     // private Mono registry folder and the msiexec stand-in (stubs/msiexec) on PATH.
     public class DriverCleanUpTests : IDisposable {
         const string Product = "{D1205563-E5A0-41D6-9921-78B1445BA719}";
@@ -34,7 +34,7 @@ namespace QUABETIX.Tests {
         int Run(string arch) {
             string repo = Path.GetDirectoryName(typeof(DriverCleanUpTests).Assembly.Location);
             while (!File.Exists(Path.Combine(repo, "QUABETIX.csproj"))) repo = Path.GetDirectoryName(repo);
-            var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(repo, "003_DriverCleanUp/bin/Debug/net48/DriverCleanUp.exe") + "\"") { UseShellExecute = false };
+            var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(repo, "DriverCleanUp/bin/Debug/net48/DriverCleanUp.exe") + "\"") { UseShellExecute = false };
             psi.EnvironmentVariables["PROCESSOR_ARCHITECTURE"] = arch;
             psi.EnvironmentVariables["MONO_REGISTRY_PATH"] = Path.Combine(tmp, "reg");
             psi.EnvironmentVariables["MSIEXEC_LOG"] = Path.Combine(tmp, "msiexec.log");
