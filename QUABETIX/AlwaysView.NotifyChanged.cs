@@ -12,7 +12,7 @@ namespace QUABETIX
         {
             try
             {
-                int Connect_Value;
+                int intItemValue;
                 int Units_PA;
                 double dblOption_Value;
                 int Sensor_Type;
@@ -30,7 +30,7 @@ namespace QUABETIX
                     return DRAVEVIO.DTM500.Library.ViewResult.ViewOK;
                 }
 
-                Connect_Value = 0;
+                intItemValue = 0;
                 Units_PA = 0;
                 dblOption_Value = 0;
                 TempString = (string)"";
@@ -74,7 +74,7 @@ namespace QUABETIX
                             this.CopyStringsBetweenAppletItems(objSVItems.GetItemByName("&&private_PM&&TagName").ItemHandle, objSVItems.GetItemByName("tag").ItemHandle, true);
                             break;
                         case "CurrentOP2_Source":
-                            Connect_Value = Convert.ToInt32(objSVItems.GetItemCurrentValue("CurrentOP2_Source"), objCurrentCultureInfo.NumberFormat);
+                            intItemValue = Convert.ToInt32(objSVItems.GetItemCurrentValue("CurrentOP2_Source"), objCurrentCultureInfo.NumberFormat);
                             Units_PA = Convert.ToInt32(objSVItems.GetItemCurrentValue("Temperature_Units"), objCurrentCultureInfo.NumberFormat);
 
                             if (objSVItems.Register(DRAVEVIO.DTM500.Library.DataTypeId.integer, "OptionBoardType", false, DRAVEVIO.DTM500.Library.DTGSVItemType.UpDownloadVariable) != null)
@@ -86,7 +86,7 @@ namespace QUABETIX
                             RegisterCurrentOP2Limits();
                             if (dblOption_Value == 2)
                             {
-                                if (Connect_Value == 0)
+                                if (intItemValue == 0)
                                 {
                                     objSVItems.PutItemValue("CurrentOP2_EngineeringHi_Limits", 244);
                                     objSVItems.PutItemValue("CurrentOP2_EngineeringLo_Limits", 244);
@@ -100,7 +100,7 @@ namespace QUABETIX
                                     // Allow all the OP types
                                     this.AllowAllCurrentOPType("&&ObjectLimit&&CurrentOP2_Type");
                                 }
-                                else if (Connect_Value == 1)
+                                else if (intItemValue == 1)
                                 {
                                     if (Units_PA == 32)
                                     {
@@ -259,11 +259,11 @@ namespace QUABETIX
                         break;
 
                     case "Probe_Type":
-                        Connect_Value = Convert.ToInt32(objSVItems.GetItemCurrentValue("Probe_Type"), objCurrentCultureInfo.NumberFormat);
+                        intItemValue = Convert.ToInt32(objSVItems.GetItemCurrentValue("Probe_Type"), objCurrentCultureInfo.NumberFormat);
 
                         if (objSVItems.Register(DRAVEVIO.DTM500.Library.DataTypeId.integer, "Probe_Type_Identify", false, DRAVEVIO.DTM500.Library.DTGSVItemType.UpDownloadVariable) != null)
                         {
-                            objSVItems.PutItemValue("Probe_Type_Identify", Connect_Value);
+                            objSVItems.PutItemValue("Probe_Type_Identify", intItemValue);
                             objSVItems.UnRegister(objSVItems.GetItemByName("Probe_Type_Identify"));
                         }
                         break;
@@ -289,19 +289,19 @@ namespace QUABETIX
                         break;
 
                     case "DateOfManufacture":
-                        Connect_Value = Convert.ToInt32(objSVItems.GetItemCurrentValue("DateOfManufacture"), objCurrentCultureInfo.NumberFormat);
-                        DateTime DomeDate = Constants.START_DATE.AddSeconds(Convert.ToDouble(Connect_Value));
-                        Connect_Value = Convert.ToInt32(objSVItems.GetItemCurrentValue("DateFormat"), objCurrentCultureInfo.NumberFormat);
+                        intItemValue = Convert.ToInt32(objSVItems.GetItemCurrentValue("DateOfManufacture"), objCurrentCultureInfo.NumberFormat);
+                        DateTime DomeDate = Constants.START_DATE.AddSeconds(Convert.ToDouble(intItemValue));
+                        intItemValue = Convert.ToInt32(objSVItems.GetItemCurrentValue("DateFormat"), objCurrentCultureInfo.NumberFormat);
 
-                        if (Connect_Value == 1)
+                        if (intItemValue == 1)
                         {
                             TempString = DomeDate.ToString(@"MM-dd-yyyy HH:MM:ss", objCurrentCultureInfo.NumberFormat);
                         }
-                        else if (Connect_Value == 2)
+                        else if (intItemValue == 2)
                         {
                             TempString = DomeDate.ToString(@"yyyy-MM-dd HH:MM:ss", objCurrentCultureInfo.NumberFormat);
                         }
-                        else if (Connect_Value == 0)
+                        else if (intItemValue == 0)
                         {
                             TempString = DomeDate.ToString(@"dd-MM-yyyy HH:MM:ss", objCurrentCultureInfo.NumberFormat);
                         }
@@ -395,20 +395,20 @@ namespace QUABETIX
                         tempDate = tempDate.Split(' ')[0];
                         DateTime TempDate = System.Convert.ToDateTime(tempDate, objCurrentCultureInfo.NumberFormat);
                         DateTime NextCalTime = System.Convert.ToDateTime(nextCalTemeDate, objCurrentCultureInfo);
-                        Connect_Value = Convert.ToInt32(objSVItems.GetItemCurrentValue("DateFormat"), objCurrentCultureInfo.NumberFormat);
-                        Constants.intDateFormatValue = Connect_Value;
-                        if (Connect_Value == 1)
+                        intItemValue = Convert.ToInt32(objSVItems.GetItemCurrentValue("DateFormat"), objCurrentCultureInfo.NumberFormat);
+                        Constants.intDateFormatValue = intItemValue;
+                        if (intItemValue == 1)
                         {
                             
                             tempDate = TempDate.ToString(@"MM-dd-yyyy HH:MM:ss", objCurrentCultureInfo.NumberFormat);
                             nextCalTemeDate = NextCalTime.ToString(@"MM-dd-yyyy H:m:s", objCurrentCultureInfo.NumberFormat);
                         }
-                        else if (Connect_Value == 2)
+                        else if (intItemValue == 2)
                         {
                             tempDate = TempDate.ToString(@"yyyy-MM-dd HH:MM:ss", objCurrentCultureInfo.NumberFormat);
                             nextCalTemeDate = NextCalTime.ToString(@"yyyy-MM-dd H:m:s", objCurrentCultureInfo.NumberFormat);
                         }
-                        else if (Connect_Value == 0)
+                        else if (intItemValue == 0)
                         {
                             tempDate = TempDate.ToString(@"dd-MM-yyyy HH:MM:ss", objCurrentCultureInfo.NumberFormat);
                             nextCalTemeDate = NextCalTime.ToString(@"dd-MM-yyyy H:m:s", objCurrentCultureInfo.NumberFormat);
@@ -420,7 +420,7 @@ namespace QUABETIX
                         break;
 
                     case "Temperature_Units":
-                        Connect_Value = Convert.ToInt32(objSVItems.GetItemCurrentValue("Temperature_Units"), objCurrentCultureInfo.NumberFormat);
+                        intItemValue = Convert.ToInt32(objSVItems.GetItemCurrentValue("Temperature_Units"), objCurrentCultureInfo.NumberFormat);
                         Units_PA = Convert.ToInt32(objSVItems.GetItemCurrentValue("ProcessAlarmUnits_0"), objCurrentCultureInfo.NumberFormat);
 
                         RegisterCurrenOP1Limits();
@@ -428,11 +428,11 @@ namespace QUABETIX
 
                         if ((Units_PA == 32) || (Units_PA == 33))
                         {
-                            if (Connect_Value == 32)
+                            if (intItemValue == 32)
                             {
                                 objSVItems.PutItemValue("ProcessAlarmUnits_0", 32);
                             }
-                            else if (Connect_Value == 33)
+                            else if (intItemValue == 33)
                             {
                                 objSVItems.PutItemValue("ProcessAlarmUnits_0", 33);
                             }
@@ -442,11 +442,11 @@ namespace QUABETIX
 
                         if ((Units_PA == 32) || (Units_PA == 33))
                         {
-                            if (Connect_Value == 32)
+                            if (intItemValue == 32)
                             {
                                 objSVItems.PutItemValue("ProcessAlarmUnits_1", 32);
                             }
-                            else if (Connect_Value == 33)
+                            else if (intItemValue == 33)
                             {
                                 objSVItems.PutItemValue("ProcessAlarmUnits_1", 33);
                             }
@@ -456,11 +456,11 @@ namespace QUABETIX
 
                         if ((Units_PA == 32)||(Units_PA == 33))
                         {
-                            if (Connect_Value == 32)
+                            if (intItemValue == 32)
                             {
                                 objSVItems.PutItemValue("ProcessAlarmUnits_2", 32);
                             }
-                            else if (Connect_Value == 33)
+                            else if (intItemValue == 33)
                             {
                                 objSVItems.PutItemValue("ProcessAlarmUnits_2", 33);
                             }       
@@ -470,11 +470,11 @@ namespace QUABETIX
 
                         if ((Units_PA == 32) || (Units_PA == 33))
                         {
-                            if (Connect_Value == 32)
+                            if (intItemValue == 32)
                             {
                                 objSVItems.PutItemValue("ProcessAlarmUnits_3", 32);
                             }
-                            else if (Connect_Value == 33)
+                            else if (intItemValue == 33)
                             {
                                 objSVItems.PutItemValue("ProcessAlarmUnits_3", 33);
                             }
@@ -484,7 +484,7 @@ namespace QUABETIX
 
                         if (Units_PA == 1)
                         {
-                            if (Connect_Value == 32)
+                            if (intItemValue == 32)
                             {
 
                                 objSVItems.PutItemValue("CurrentOP1_EngineeringHi_Limits", 32);
@@ -496,7 +496,7 @@ namespace QUABETIX
                                 objSVItems.PutItemValue("&&CurrentLimitMax&&CurrentOP1_EngineeringRangeLow", 1800.0);
                                 objSVItems.PutItemValue("&&CurrentLimitMin&&CurrentOP1_EngineeringRangeLow", -200.0);
                             }
-                            else if (Connect_Value == 33)
+                            else if (intItemValue == 33)
                             {
 
                                 objSVItems.PutItemValue("CurrentOP1_EngineeringLo_Limits", 33);
@@ -520,7 +520,7 @@ namespace QUABETIX
 
                         if (Units_PA == 1 && dblOption_Value == 2)
                         {
-                            if (Connect_Value == 32)
+                            if (intItemValue == 32)
                             {
 
                                 objSVItems.PutItemValue("CurrentOP2_EngineeringHi_Limits", 32);
@@ -532,7 +532,7 @@ namespace QUABETIX
                                 objSVItems.PutItemValue("&&CurrentLimitMax&&CurrentOP2_EngineeringRangeLow", 1800.0);
                                 objSVItems.PutItemValue("&&CurrentLimitMin&&CurrentOP2_EngineeringRangeLow", -200.0);
                             }
-                            else if (Connect_Value == 33)
+                            else if (intItemValue == 33)
                             {
 
                                 objSVItems.PutItemValue("CurrentOP2_EngineeringLo_Limits", 33);
@@ -552,12 +552,12 @@ namespace QUABETIX
                         break;
 
                     case "ProcessAlarmType_0":
-                        Connect_Value = Convert.ToInt32(objSVItems.GetItemCurrentValue("ProcessAlarmType_0"), objCurrentCultureInfo.NumberFormat);
+                        intItemValue = Convert.ToInt32(objSVItems.GetItemCurrentValue("ProcessAlarmType_0"), objCurrentCultureInfo.NumberFormat);
 
                         Units_PA = Convert.ToInt32(objSVItems.GetItemCurrentValue("Temperature_Units"), objCurrentCultureInfo.NumberFormat);
 
                         RegisterProcessAlarm0Limits();
-                        if (Connect_Value == 3 || Connect_Value == 4)
+                        if (intItemValue == 3 || intItemValue == 4)
                         {
                             if (Units_PA == 32)
                             {
@@ -580,7 +580,7 @@ namespace QUABETIX
                                 objSVItems.PutItemValue("&&CurrentLimitMin&&ProcessAlarmHysteresis_0", 0.0);
                             }
                         }
-                        else if (Connect_Value == 1 || Connect_Value == 2)
+                        else if (intItemValue == 1 || intItemValue == 2)
                         {
                             objSVItems.PutItemValue("ProcessAlarmUnits_0", 244);
 
