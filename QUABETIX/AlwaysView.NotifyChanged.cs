@@ -16,10 +16,10 @@ namespace QUABETIX
                 int Units_PA;
                 double dblOption_Value;
                 int Sensor_Type;
-                string TempString = (string)"";
-                string tempDate = (string)"";
-                string tempTime = (string)"";
-                string nextCalTemeDate = (string)"";
+                string TempString = "";
+                string tempDate = "";
+                string tempTime = "";
+                string nextCalTemeDate = "";
                 DateTime resultantDate;
                 DateTime resultantNextCalTemeDate;
                 TimeSpan Variable;
@@ -33,7 +33,7 @@ namespace QUABETIX
                 intItemValue = 0;
                 Units_PA = 0;
                 dblOption_Value = 0;
-                TempString = (string)"";
+                TempString = "";
                 tempDate = "";
                 tempTime = "";
                 nextCalTemeDate = "";
