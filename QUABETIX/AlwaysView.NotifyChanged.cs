@@ -207,7 +207,7 @@ namespace QUABETIX
                         }
                         break;
                     case "&&Menu_State&&Connect":
-                        if (((int)Convert.ToDouble(objSVItems.GetItemCurrentValue("&&Menu_State&&Connect"), objCurrentCultureInfo) & 2) != 0)
+                        if (((int)Convert.ToDouble(objSVItems.GetItemCurrentValue("&&Menu_State&&Connect"), objCurrentCultureInfo) & (int)MenuStatusMasks.IsActive) != 0)
                         {
                             RegisterSequences();
                             if (objRecordManager != null)

@@ -155,7 +155,7 @@ namespace QUABETIX
         }
         bool IAlwaysView.IsCommunicationSet()
         {
-            if (((int)Convert.ToDouble(objSVItems.GetItemCurrentValue("&&Menu_State&&Connect"), objCurrentCultureInfo.NumberFormat) & 0x02) > 0)
+            if (((int)Convert.ToDouble(objSVItems.GetItemCurrentValue("&&Menu_State&&Connect"), objCurrentCultureInfo.NumberFormat) & (int)MenuStatusMasks.IsActive) > 0)
             {
                 return true;
             }
