@@ -656,10 +656,10 @@ namespace QUABETIX
 
                 // The nodes are updated only when the tree has at least one root node.
                 if (radTreeView1.Nodes.Count > 0)
+                {
                     UpdateNodes(radTreeView1.Nodes[0].Nodes, ResourceID);
-
-                if (radTreeView1.Nodes.Count > 0)
                     radTreeView1.Nodes[0].Font = new Font(this.Font, FontStyle.Bold);
+                }
                 
             }
             catch (NullReferenceException exp)
