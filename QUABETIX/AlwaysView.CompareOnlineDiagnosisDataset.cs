@@ -2604,7 +2604,7 @@ namespace QUABETIX
 					}
 				DebugTrace.LogError(strComponentName,"Inside CompareOnlineDiagnosisDataset Checking for TestGasValue_0");
 
-					if(objSVItems.Register(DataTypeId.DTG_FLOAT,"TestGasType_1",false,DTGSVItemType.DTG_LSV)!= null)
+					if(objSVItems.Register(DataTypeId.DTG_UINT32,"TestGasType_1",false,DTGSVItemType.DTG_LSV)!= null)
 					{
 						dOnlineVal = Convert.ToDouble(objSVItems.GetItemCurrentValue("TestGasType_1"),objCurrentCultureInfo.NumberFormat);
 						dOfflineVal = Convert.ToDouble(objSVItems.GetItemCurrentValue("TestGasType_1",true),objCurrentCultureInfo.NumberFormat);
@@ -2621,7 +2621,7 @@ namespace QUABETIX
 					}
 				DebugTrace.LogError(strComponentName,"Inside CompareOnlineDiagnosisDataset Checking for TestGasType_1");
 
-					if(objSVItems.Register(DataTypeId.DTG_UINT32,"TestGasValue_1",false,DTGSVItemType.DTG_LSV)!= null)
+					if(objSVItems.Register(DataTypeId.DTG_FLOAT,"TestGasValue_1",false,DTGSVItemType.DTG_LSV)!= null)
 					{
 						dOnlineVal = Convert.ToDouble(objSVItems.GetItemCurrentValue("TestGasValue_1"),objCurrentCultureInfo.NumberFormat);
 						dOfflineVal = Convert.ToDouble(objSVItems.GetItemCurrentValue("TestGasValue_1",true),objCurrentCultureInfo.NumberFormat);
@@ -3046,11 +3046,8 @@ namespace QUABETIX
 					}
 							
 
-				// intstatus now equals the number of recorded entries, so this reads the slot
-				// after the last one written. With exactly 20 mismatches that index is 20. The
-				// read then throws and the method returns false through the first handler,
-				// although Status has already been set.
-				DebugTrace.LogError(strComponentName,"Finished CompareOnlineDiagnosisDatasetStatusInfo"+StatusInfo[intstatus].name);
+				// intstatus now equals the number of recorded entries.
+				DebugTrace.LogError(strComponentName,"Finished CompareOnlineDiagnosisDatasetStatusInfo"+intstatus);
 				DebugTrace.LogError(strComponentName,"Finished CompareOnlineDiagnosisDatasetResult"+returnvalue.ToString());
 					// True only means the pass completed; whether a download is needed is carried
 					// by Status.
@@ -3058,9 +3055,8 @@ namespace QUABETIX
 				}
 				catch (IndexOutOfRangeException e)
 				{
-					// Reached when a mismatch finds no free slot, or by the final trace when all
-					// 20 slots are used. Returns false, and StatusInfo keeps the entries written
-					// up to that point.
+					// Reached when a mismatch finds no free slot. Returns false, and StatusInfo
+					// keeps the entries written up to that point.
 					DebugTrace.LogError(strComponentName,"Exception Occured in IDTMStartAlwaysCallback.CompareOnlineDiagnosisDataset :"+e.Message);
 					DebugTrace.LogError(strComponentName,"Stack Trace :"+e.StackTrace);
 					return false;

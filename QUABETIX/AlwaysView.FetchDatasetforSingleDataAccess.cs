@@ -240,6 +240,7 @@ namespace QUABETIX
             result = result && UpdateDataSetforSingleDataAccess("DigtalIO_Assg_Diag_FunctionCheck_1", DataTypeId.Enum, 99, i++, ref Dataset, isMenuFetch);
 
             result = result && UpdateDataSetforSingleDataAccess("DigtalIO_Function_0", DataTypeId.Enum, 99, i++, ref Dataset, isMenuFetch);
+            result = result && UpdateDataSetforSingleDataAccess("DigtalIO_Function_1", DataTypeId.Enum, 99, i++, ref Dataset, isMenuFetch);
             result = result && UpdateDataSetforSingleDataAccess("StartFunction_Type_0", DataTypeId.Enum, 99, i++, ref Dataset, isMenuFetch);
             result = result && UpdateDataSetforSingleDataAccess("StartFunction_Type_1", DataTypeId.Enum, 99, i++, ref Dataset, isMenuFetch);
             result = result && UpdateDataSetforSingleDataAccess("StartFunction_Sequence_0", DataTypeId.Enum, 99, i++, ref Dataset, isMenuFetch);
@@ -261,7 +262,6 @@ namespace QUABETIX
 
 
 
-            result = result && UpdateDataSetforSingleDataAccess("CurrentOP2_EngineeringRangeLow", DataTypeId.DoubleOrSingle, 99, i++, ref Dataset, isMenuFetch);
             result = result && UpdateDataSetforSingleDataAccess("CurrentOP1_OutputFailure", DataTypeId.Enum, 99, i++, ref Dataset, isMenuFetch);
             result = result && UpdateDataSetforSingleDataAccess("CurrentOP2_OutputFailure", DataTypeId.Enum, 99, i++, ref Dataset, isMenuFetch);
             // The failure current values are DoubleOrSingle, while the output failure entries

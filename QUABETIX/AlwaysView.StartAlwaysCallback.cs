@@ -216,8 +216,7 @@ namespace QUABETIX
             {
                 doubvalue = Convert.ToDouble(objSVItems.GetItemCurrentValue("CalibrationOffset"), objCurrentCultureInfo.NumberFormat);
                 objSVItems.UnRegister(objSVItems.GetItemByName("CalibrationOffset"));
-                // -0d equals 0d, so the accepted range is 0 to 20.
-                if ((doubvalue >= -0d && doubvalue <= 20d) == false)
+                if ((doubvalue >= -20d && doubvalue <= 20d) == false)
                 {
                     return false;
                 }

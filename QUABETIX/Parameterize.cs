@@ -2048,14 +2048,13 @@ namespace QUABETIX
             {
                 if( objSvItems != null )
                 {
-                    // communication1 is not unregistered here, although it was registered in
-                    // SetAppletItemManagRef.
                     objSvItems.AppletItemManager.fncUnRegisterView(display1);
                     objSvItems.AppletItemManager.fncUnRegisterView(device_Setup1);
                     objSvItems.AppletItemManager.fncUnRegisterView(calibrate1);
                     objSvItems.AppletItemManager.fncUnRegisterView(current_Outputs1);
                     objSvItems.AppletItemManager.fncUnRegisterView(digital_IO1);
                     objSvItems.AppletItemManager.fncUnRegisterView(process_Alarm1);
+                    objSvItems.AppletItemManager.fncUnRegisterView(communication1);
                     objSvItems.AppletItemManager.fncUnRegisterView(this);
                     objSvItems.Dispose();
                     objSvItems = null ;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using DRAVEVIO.DTM500.Library;
 using Xunit;
 
@@ -166,15 +167,19 @@ namespace QUABETIX.Tests
             DtmHost host = new DtmHost();
             IDTMStartAlwaysCallback callback = host.Always;
 
-            DatasetComparisonStatusFlag compare = DatasetComparisonStatusFlag.DOWNLOAD_NOT_NEEDED;
+            DatasetComparisonStatusFlag compare = DatasetComparisonStatusFlag.DOWNLOAD_NEEDED;
             StatusInformation[] info = null;
             Assert.True(callback.CompareOnlineDiagnosisDataset(ref compare, ref info));
-            host.Frame.PutValue("FilterTime", host.Number("FilterTime") + 1);
-            host.Frame.PutValue("Relay_Polarity_1", 1.0);
+            Assert.Equal(DatasetComparisonStatusFlag.DOWNLOAD_NOT_NEEDED, compare);
+            // Exactly as many differences as the status list holds (20).
+            List<string> changed = new List<string> { "FilterTime", "Relay_Polarity_0", "Relay_Polarity_1", "Relay_Assg_Calib_Failure_0" };
+            foreach (string assignment in new[] { "Proc_Alrm1", "Proc_Alrm2", "Proc_Alrm3", "Proc_Alrm4", "Diag_Fail", "Diag_OffSpecfication", "Diag_MaintenceReq", "Diag_FunctionCheck" })
+                changed.AddRange(new[] { "Relay_Assg_" + assignment + "_0", "Relay_Assg_" + assignment + "_1" });
+            foreach (string name in changed)
+                host.Frame.PutValue(name, host.Number(name) + 1);
             Assert.True(callback.CompareOnlineDiagnosisDataset(ref compare, ref info));
             Assert.Equal(DatasetComparisonStatusFlag.DOWNLOAD_NEEDED, compare);
-            Assert.Contains(info, i => i.name == "FilterTime");
-            Assert.Contains(info, i => i.name == "Relay_Polarity_1");
+            Assert.Equal(changed.OrderBy(n => n), info.Select(i => i.name).OrderBy(n => n));
             // The DTM still follows the items it compared.
             host.Frame.PutValue("Probe_Type", 3.0);
             Assert.Equal(3.0, host.Number("Probe_Type_Identify"));
@@ -188,17 +193,24 @@ namespace QUABETIX.Tests
             Assert.True(callback.FetchDatasetforSingleDataAccess(ref dataset, SingleDataAccessType.MenuFetch));
             Assert.Equal("MainBoardVersionString", dataset[0].Parameter);
             Assert.Equal("SoftwareVersionString", dataset[1].Parameter);
+            Assert.Single(dataset, d => d.Parameter == "CurrentOP2_EngineeringRangeLow");
+            Assert.Single(dataset, d => d.Parameter == "DigtalIO_Function_1");
             // A fetched item the DTM held before tells the frame when it changes.
             int notices = host.Frame.ItemListChanges.Count;
             host.Frame.PutValue("Oxygen_Range_High", 21.5);
             Assert.Equal(notices + 1, host.Frame.ItemListChanges.Count);
 
             Assert.True(callback.VerifyDataset());
+            host.Frame.PutValue("CalibrationOffset", -1.5);
+            Assert.True(callback.VerifyDataset());
+            host.Frame.PutValue("CalibrationOffset", -25.0);
+            Assert.False(callback.VerifyDataset());
             host.Frame.PutValue("CalibrationOffset", 500.0);
             Assert.False(callback.VerifyDataset());
 
             host.Always.CallFDTItemListChanged();
             Assert.Contains(ItemListtype.ItemListStatic, host.Frame.ItemListChanges);
+            Assert.True(callback.VerifyDatasetandUpdateforSingleDataAccess(ref dataset, ref info, SingleDataAccessType.MenuFetch));
 
             Assert.Equal(ViewResult.OK, ((IView)host.Always).Destroy());
             Assert.Null(host.Frame.StartAlwaysView);

@@ -251,13 +251,17 @@ namespace QUABETIX.Tests
         [Fact]
         public void ApplyOkCancelAndTheSavePromptOnClose()
         {
-            // Untouched, Apply downloads nothing and leaves the view open; closing asks nothing.
+            // Untouched, Apply downloads nothing and leaves the view open; closing asks nothing,
+            // and no page of the released view hears of item changes any more.
             Open();
             Button(3);
             Assert.DoesNotContain("Parameterize_DownLoad", host.Device.Sequences);
             Assert.False(Closed);
             ((IDtmActiveXControl)view).PrepareToRelease();
             Assert.Empty(Dlg.Shown);
+            host.Frame.PutValue("OutputInterval", 0.0);
+            DtmHost.Pump();
+            Assert.True(DtmHost.Field<GroupBox>(Part<Communication>("communication1"), "grpAssignments").Enabled);
             closed.Clear();
 
             // OK, then Cancel in its prompt: nothing is downloaded and the view stays open.
