@@ -46,15 +46,14 @@ namespace QUABETIX
 				try
 				{
 
-					// The array has room for 20 entries, while far more parameters are compared
-					// below. The 20th mismatch goes to slot 19. A 21st would write slot 20, which
-					// throws IndexOutOfRangeException and ends the method through the first
-					// handler. Slots that are never written keep what a new array element holds,
-					// and the array carries no separate count of used entries.
-					StatusInfo =new StatusInformation[20];
+					// The array has one slot for each of the 169 parameters compared below, so
+					// every mismatch finds a free slot. Slots that are never written keep what a
+					// new array element holds, and the array carries no separate count of used
+					// entries.
+					StatusInfo =new StatusInformation[169];
 
 					// With no item container nothing can be compared. This path reports
-					// DOWNLOAD_NOT_NEEDED and returns true, leaving StatusInfo as the 20 untouched
+					// DOWNLOAD_NOT_NEEDED and returns true, leaving StatusInfo as the untouched
 					// slots created above.
 					if(objSVItems == null)
 					{

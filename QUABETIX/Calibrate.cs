@@ -160,18 +160,17 @@ namespace QUABETIX
         public void IsFDTLocked(bool fdtLocked)
         {
             // Stored so the enabling helpers called from NotifyChanged also honour the lock;
-            // locking leaves the upload button's state unchanged, while unlocking re-enables both
-            // buttons regardless of user level.
+            // locking leaves the upload button's state unchanged, while unlocking gives both
+            // buttons back the state the user level allows.
             this.blnFDTLocked = fdtLocked;
             if (blnFDTLocked)
             {
                 this.btnToDevice.Enabled = false;
             }
-            //When session is unlocked by any other session then btntodevice will be enabled
+            //When session is unlocked by any other session then btntodevice will be enabled if the user level allows
             else
             {
-                this.btnFromDevice.Enabled = true;
-                this.btnToDevice.Enabled = true;
+                ApplyUserAccess();
             }
         }
 

@@ -195,7 +195,7 @@ namespace QUABETIX
                 {
                     DebugTrace.LogError(strCOMPONENT_NAME, "Failed to Register private applet item connect");
                 }
-                if (objDtgItems.Register(DataTypeId.DATATYPE_BOOLEAN, "Probe_Type", false, DTGSVItemType.DTGSVITEMTYPE_INDIRECT) == null)
+                if (objDtgItems.Register(DataTypeId.DTGENUM, "Probe_Type", false, DTGSVItemType.DTGSVITEMTYPE_INDIRECT) == null)
                 {
                     DebugTrace.LogError(strCOMPONENT_NAME, "Failed to register SVD OBJECTDaylightSavingEnable_setup");
                 }
@@ -334,15 +334,15 @@ namespace QUABETIX
         internal void IsFDTLocked(bool fdtLocked)
         {
             blnFDTLocked = fdtLocked;
-            // Locking disables the reset button. Unlocking enables it without checking the
-            // connection or the user level.
+            // Locking disables the reset button. Unlocking gives it the state the user level
+            // allows, without checking the connection.
             if (blnFDTLocked)
             {
                 btnResetFactorySettings.Enabled = false;
             }
             else
             {
-                btnResetFactorySettings.Enabled = true;
+                ApplyUserAccess();
             }
         }
 

@@ -2857,11 +2857,9 @@ namespace QUABETIX
             this.dtgHeaderBar1.VisibleButtonTrend = false;
             this.dtgHeaderBar1.VisibleSepratorFirst = false;
             this.dtgHeaderBar1.VisibleSepratorSecond = false;
-            this.dtgHeaderBar1.DeviceButtonClick += new System.EventHandler(this.OnDVCClicked);
             this.dtgHeaderBar1.FromDeviceClick += new System.EventHandler(this.dtgHeaderBar1_FromDeviceClick);
             this.dtgHeaderBar1.ToDeviceButtonClick += new System.EventHandler(this.dtgHeaderBar1_ToDeviceButtonClick);
             this.dtgHeaderBar1.HideNavClick += new System.EventHandler(this.dtgHeaderBar1_NavigationClick);
-            this.dtgHeaderBar1.DataBaseButtonClick += new System.EventHandler(this.OnDBClicked);
             this.dtgHeaderBar1.HideIdentificationClick += new System.EventHandler(this.dtgHeaderBar1_HeaderClick);
             // 
             // dtgStatusBar1

@@ -452,7 +452,7 @@ namespace QUABETIX
             }
         }
         /// <summary>
-        /// Unlocking enables both buttons no matter what the user level or the current page allows.
+        /// Unlocking enables both buttons as far as the user level allows, whatever the current page.
         /// </summary>
         public void IsFDTLocked(bool fdtLocked)
         {
@@ -466,8 +466,7 @@ namespace QUABETIX
             else
             {
                 // not disabled
-                btnNext.Enabled = true;
-                btnPrevious.Enabled = true;
+                ApplyUserAccess();
 
             }
         }

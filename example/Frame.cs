@@ -81,7 +81,17 @@ internal static class Frame
         Form window = new Form();
         window.Text = args[0] + " - " + (online ? "online" : "offline");
         MenuStrip menu = new MenuStrip();
-        menu.Items.Add(DtmMenu(frame, always));
+        ToolStripMenuItem dtmMenu = DtmMenu(frame, always);
+        // The frame's session lock, switched as the frame switches it.
+        dtmMenu.DropDownItems.Add("Lock or unlock", null, (sender, e) =>
+        {
+            locked = !locked;
+            frame.PutValue("&&private_Fdt&&Locked", locked);
+            if (log != null)
+                log.IsFDTLocked(locked);
+            Console.WriteLine("Lock or unlock: locked " + locked);
+        });
+        menu.Items.Add(dtmMenu);
         window.ClientSize = new System.Drawing.Size(view.Width, view.Height + menu.Height);
         view.Dock = DockStyle.Fill;
         window.Controls.Add(view);

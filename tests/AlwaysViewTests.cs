@@ -171,15 +171,15 @@ namespace QUABETIX.Tests
             StatusInformation[] info = null;
             Assert.True(callback.CompareOnlineDiagnosisDataset(ref compare, ref info));
             Assert.Equal(DatasetComparisonStatusFlag.DOWNLOAD_NOT_NEEDED, compare);
-            // Exactly as many differences as the status list holds (20).
-            List<string> changed = new List<string> { "FilterTime", "Relay_Polarity_0", "Relay_Polarity_1", "Relay_Assg_Calib_Failure_0" };
+            // More than 20 differences: each is compared and listed.
+            List<string> changed = new List<string> { "FilterTime", "Relay_Polarity_0", "Relay_Polarity_1", "Relay_Assg_Calib_Failure_0", "Relay_Assg_Calib_Failure_1" };
             foreach (string assignment in new[] { "Proc_Alrm1", "Proc_Alrm2", "Proc_Alrm3", "Proc_Alrm4", "Diag_Fail", "Diag_OffSpecfication", "Diag_MaintenceReq", "Diag_FunctionCheck" })
                 changed.AddRange(new[] { "Relay_Assg_" + assignment + "_0", "Relay_Assg_" + assignment + "_1" });
             foreach (string name in changed)
                 host.Frame.PutValue(name, host.Number(name) + 1);
             Assert.True(callback.CompareOnlineDiagnosisDataset(ref compare, ref info));
             Assert.Equal(DatasetComparisonStatusFlag.DOWNLOAD_NEEDED, compare);
-            Assert.Equal(changed.OrderBy(n => n), info.Select(i => i.name).OrderBy(n => n));
+            Assert.Equal(changed.OrderBy(n => n), info.Where(i => i.name != null).Select(i => i.name).OrderBy(n => n));
             // The DTM still follows the items it compared.
             host.Frame.PutValue("Probe_Type", 3.0);
             Assert.Equal(3.0, host.Number("Probe_Type_Identify"));

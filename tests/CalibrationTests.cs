@@ -209,6 +209,11 @@ namespace QUABETIX.Tests
 
             Opened byOperator = Open(user: SV4USER.OPERATOR);
             Assert.Equal(new[] { false, false }, new[] { byOperator.PageControl<Button>("btnFromDevice").Enabled, byOperator.PageControl<Button>("btnToDevice").Enabled });
+            // Unlocking keeps the user level's restriction.
+            byOperator.Host.Frame.PutValue("&&private_Fdt&&Locked", true);
+            byOperator.Host.Frame.PutValue("&&private_Fdt&&Locked", false);
+            DtmHost.Pump();
+            Assert.Equal(new[] { false, false }, new[] { byOperator.PageControl<Button>("btnFromDevice").Enabled, byOperator.PageControl<Button>("btnToDevice").Enabled });
             byOperator.Window.Close();
         }
 

@@ -351,6 +351,10 @@ namespace QUABETIX.Tests
             Open(SV4USER.OPERATOR);
             ClickNode("PARM_DEVICESETUP");
             Assert.False(SetupPart<Button>("btnResetFactorySettings").Enabled);
+            host.Frame.PutValue("&&private_Fdt&&Locked", true);
+            host.Frame.PutValue("&&private_Fdt&&Locked", false);
+            DtmHost.Pump();
+            Assert.False(SetupPart<Button>("btnResetFactorySettings").Enabled);
 
             Open();
             ClickNode("PARM_DEVICESETUP");

@@ -84,6 +84,9 @@ namespace QUABETIX.Tests
             Button next = DtmHost.Field<Button>(view, "btnNext");
             Button previous = DtmHost.Field<Button>(view, "btnPrevious");
             Assert.False(next.Enabled || previous.Enabled);
+            view.IsFDTLocked(true);
+            view.IsFDTLocked(false);
+            Assert.False(next.Enabled || previous.Enabled);
 
             view = Open(Host(SV4USER.ENGINEER));
             next = DtmHost.Field<Button>(view, "btnNext");
