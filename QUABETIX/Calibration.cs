@@ -1160,10 +1160,9 @@ namespace QUABETIX
             }
 
             calibrate1.ApplyUserAccess();
-            // A locked view locks calibrate1 too; an unlocked one keeps the user level's buttons.
-            // Later lock changes reach it through FDTLockCondition.
-            if (blnFdtLocked)
-                calibrate1.IsFDTLocked(blnFdtLocked);
+            // calibrate1 is given the lock state that was current when access was applied; later
+            // changes reach it through FDTLockCondition.
+            calibrate1.IsFDTLocked(blnFdtLocked);
         }
 
         private void FDTLockCondition()
